@@ -7,43 +7,52 @@ namespace Advanced.WebService.Director
     public static class Utility
     {
         #region Property(ies)
-        public static string get_CISURL()
+        public static string CISURL
         {
-            string result = "";
-            try
+            get
             {
-                // A missing key makes the indexer return null, so ToString throws. The catch turns
-                // that into "".
-                result = ConfigurationManager.AppSettings["CISInfinityWSUrl"].ToString();
+                string result = "";
+                try
+                {
+                    // A missing key makes the indexer return null, so ToString throws. The catch turns
+                    // that into "".
+                    result = ConfigurationManager.AppSettings["CISInfinityWSUrl"].ToString();
+                }
+    			catch ( Exception )
+                {
+                }
+                return (result);			
             }
-			catch ( Exception )
-            {
-            }
-            return (result);			
         }
-        public static string get_PaymentGatewayURL()
+        public static string PaymentGatewayURL
         {
-            string result = "";
-            try
+            get
             {
-                result = ConfigurationManager.AppSettings["PaymentGatewayWSUrl"].ToString();;
+                string result = "";
+                try
+                {
+                    result = ConfigurationManager.AppSettings["PaymentGatewayWSUrl"].ToString();;
+                }
+    			catch ( Exception )
+                {
+                }
+                return (result);
             }
-			catch ( Exception )
-            {
-            }
-            return (result);
         }
-        public static string get_InfinityLinkURL()
+        public static string InfinityLinkURL
         {
-            string result = "";
-            try
+            get
             {
-                result = ConfigurationManager.AppSettings["InfinityLinkWSUrl"].ToString();
+                string result = "";
+                try
+                {
+                    result = ConfigurationManager.AppSettings["InfinityLinkWSUrl"].ToString();
+                }
+    			catch ( Exception )
+                {
+                }
+                return (result);			
             }
-			catch ( Exception )
-            {
-            }
-            return (result);			
         }
         #endregion
 

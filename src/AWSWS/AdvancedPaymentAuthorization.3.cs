@@ -46,9 +46,9 @@ namespace Advanced.WebService.Director.AWSWS {
         private void OnGetPaymentProviderOperationCompleted(object arg) {
             // When the field checked here is null, the completion is dropped silently, and any
             // error or result of the call is lost with it.
-            if ((this.f != null)) {
+            if ((this.GetPaymentProviderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new GetPaymentProviderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPaymentProviderCompleted(this, new GetPaymentProviderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace Advanced.WebService.Director.AWSWS {
         private void OnProcessCreditCardOperationCompleted(object arg) {
             // With no value in this field, the completion of the card call is ignored, including
             // any error it carried.
-            if ((this.g != null)) {
+            if ((this.ProcessCreditCardCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new ProcessCreditCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessCreditCardCompleted(this, new ProcessCreditCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace Advanced.WebService.Director.AWSWS {
         /// </summary>
         private void OnProcessCreditCard3OperationCompleted(object arg) {
             // When this field is null, the completion is discarded.
-            if ((this.h != null)) {
+            if ((this.ProcessCreditCard3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new ProcessCreditCard3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessCreditCard3Completed(this, new ProcessCreditCard3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Advanced.WebService.Director.AWSWS {
         /// </summary>
         private void OnProcessCreditCard2OperationCompleted(object arg) {
             // When this field is null, the completion is discarded.
-            if ((this.i != null)) {
+            if ((this.ProcessCreditCard2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new ProcessCreditCard2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessCreditCard2Completed(this, new ProcessCreditCard2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace Advanced.WebService.Director.AWSWS {
         /// </summary>
         private void OnProcessCheckOperationCompleted(object arg) {
             // When this field is null, the completion is discarded.
-            if ((this.j != null)) {
+            if ((this.ProcessCheckCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new ProcessCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessCheckCompleted(this, new ProcessCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace Advanced.WebService.Director.AWSWS {
         /// </summary>
         private void OnProcessCheck2OperationCompleted(object arg) {
             // When this field is null, the completion is discarded.
-            if ((this.k != null)) {
+            if ((this.ProcessCheck2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new ProcessCheck2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessCheck2Completed(this, new ProcessCheck2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

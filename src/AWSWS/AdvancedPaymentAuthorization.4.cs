@@ -62,13 +62,13 @@ namespace Advanced.WebService.Director.AWSWS
         /// InvokeCompletedEventArgs into the typed ProcessCheck4CompletedEventArgs.
         /// </summary>
         private void OnProcessCheck4OperationCompleted(object arg) {
-            // When l is null the finished result is dropped with no notice, so nothing is thrown
+            // When ProcessCheck4Completed has no handler the finished result is dropped with no notice, so nothing is thrown
             // or reported for that call.
-            if ((this.l != null)) {
+            if ((this.ProcessCheck4Completed != null)) {
                 // This cast holds because InvokeAsync always passes InvokeCompletedEventArgs to
                 // the callback it was given.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new ProcessCheck4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessCheck4Completed(this, new ProcessCheck4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -181,13 +181,13 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background ProcessECheck3 call. When m is null the result is
+        /// Reports the end of a background ProcessECheck3 call. When ProcessECheck3Completed has no handler the result is
         /// dropped.
         /// </summary>
         private void OnProcessECheck3OperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.ProcessECheck3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new ProcessECheck3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessECheck3Completed(this, new ProcessECheck3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -251,13 +251,13 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background StoreECheckPayInfo call. When n is null the result is
+        /// Reports the end of a background StoreECheckPayInfo call. When StoreECheckPayInfoCompleted has no handler the result is
         /// dropped.
         /// </summary>
         private void OnStoreECheckPayInfoOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.StoreECheckPayInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new StoreECheckPayInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StoreECheckPayInfoCompleted(this, new StoreECheckPayInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -311,12 +311,12 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background ProcessFee call. When o is null the result is dropped.
+        /// Reports the end of a background ProcessFee call. When ProcessFeeCompleted has no handler the result is dropped.
         /// </summary>
         private void OnProcessFeeOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.ProcessFeeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new ProcessFeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessFeeCompleted(this, new ProcessFeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -374,12 +374,12 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background void call. When p is null the result is dropped.
+        /// Reports the end of a background void call. When ProcessTransactionVoidCompleted has no handler the result is dropped.
         /// </summary>
         private void OnProcessTransactionVoidOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.ProcessTransactionVoidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new ProcessTransactionVoidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessTransactionVoidCompleted(this, new ProcessTransactionVoidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -413,12 +413,12 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background ModeK call. When q is null the result is dropped.
+        /// Reports the end of a background ModeK call. When ModeKCompleted has no handler the result is dropped.
         /// </summary>
         private void OnModeKOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.ModeKCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new ModeKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ModeKCompleted(this, new ModeKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -460,13 +460,13 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background GetLastPayment call. When r is null the result is
+        /// Reports the end of a background GetLastPayment call. When GetLastPaymentCompleted has no handler the result is
         /// dropped.
         /// </summary>
         private void OnGetLastPaymentOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.GetLastPaymentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new GetLastPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLastPaymentCompleted(this, new GetLastPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -505,13 +505,13 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background GetNewPAY006Recs call. When s is null the result is
+        /// Reports the end of a background GetNewPAY006Recs call. When GetNewPAY006RecsCompleted has no handler the result is
         /// dropped.
         /// </summary>
         private void OnGetNewPAY006RecsOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.GetNewPAY006RecsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new GetNewPAY006RecsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewPAY006RecsCompleted(this, new GetNewPAY006RecsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -547,13 +547,13 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background GetNewPaymentSelections call. When t is null the result
+        /// Reports the end of a background GetNewPaymentSelections call. When GetNewPaymentSelectionsCompleted has no handler the result
         /// is dropped.
         /// </summary>
         private void OnGetNewPaymentSelectionsOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.GetNewPaymentSelectionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new GetNewPaymentSelectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewPaymentSelectionsCompleted(this, new GetNewPaymentSelectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,13 +592,13 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background GetNewPaymentSelections2 call. When u is null the result
+        /// Reports the end of a background GetNewPaymentSelections2 call. When GetNewPaymentSelections2Completed has no handler the result
         /// is dropped.
         /// </summary>
         private void OnGetNewPaymentSelections2OperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.GetNewPaymentSelections2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new GetNewPaymentSelections2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNewPaymentSelections2Completed(this, new GetNewPaymentSelections2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -655,13 +655,13 @@ namespace Advanced.WebService.Director.AWSWS
         }
 
         /// <summary>
-        /// Reports the end of a background InsertUTL045_External call. When v is null the result is
+        /// Reports the end of a background InsertUTL045_External call. When InsertUTL045_ExternalCompleted has no handler the result is
         /// dropped.
         /// </summary>
         private void OnInsertUTL045_ExternalOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.InsertUTL045_ExternalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new InsertUTL045_ExternalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertUTL045_ExternalCompleted(this, new InsertUTL045_ExternalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -14,12 +14,12 @@ namespace Advanced.WebService.Director.AWSWS {
         /// unchanged.
         /// </summary>
         private void OnCreateLogEntryOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.CreateLogEntryCompleted != null)) {
                 // The cast holds because the base protocol class always gives these callbacks an
                 // InvokeCompletedEventArgs. A fault from the service arrives in Error, not as a
                 // thrown exception.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new CreateLogEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateLogEntryCompleted(this, new CreateLogEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,13 +122,13 @@ namespace Advanced.WebService.Director.AWSWS {
         }
         
         /// <summary>
-        /// Completion handler for CreateCCRecurringToken. If x is null, nothing is raised and the
+        /// Completion handler for CreateCCRecurringToken. If CreateCCRecurringTokenCompleted has no handler, nothing is raised and the
         /// result is dropped.
         /// </summary>
         private void OnCreateCCRecurringTokenOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.CreateCCRecurringTokenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new CreateCCRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCCRecurringTokenCompleted(this, new CreateCCRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace Advanced.WebService.Director.AWSWS {
         /// throwing when y is unset.
         /// </summary>
         private void OnUpdateCCRecurringTokenOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.UpdateCCRecurringTokenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new UpdateCCRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCCRecurringTokenCompleted(this, new UpdateCCRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,12 +319,12 @@ namespace Advanced.WebService.Director.AWSWS {
         }
         
         /// <summary>
-        /// Completion handler for DeleteCCRecurringToken. Nothing is raised when z is null.
+        /// Completion handler for DeleteCCRecurringToken. Nothing is raised when DeleteCCRecurringTokenCompleted has no handler.
         /// </summary>
         private void OnDeleteCCRecurringTokenOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.DeleteCCRecurringTokenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new DeleteCCRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteCCRecurringTokenCompleted(this, new DeleteCCRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,12 +397,12 @@ namespace Advanced.WebService.Director.AWSWS {
         }
         
         /// <summary>
-        /// Completion handler for ProcessRecurringCreditCard. Nothing is raised when aa is null.
+        /// Completion handler for ProcessRecurringCreditCard. Nothing is raised when ProcessRecurringCreditCardCompleted has no handler.
         /// </summary>
         private void OnProcessRecurringCreditCardOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.ProcessRecurringCreditCardCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new ProcessRecurringCreditCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessRecurringCreditCardCompleted(this, new ProcessRecurringCreditCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,12 +492,12 @@ namespace Advanced.WebService.Director.AWSWS {
         }
         
         /// <summary>
-        /// Completion handler for CreateCheckRecurringToken. Nothing is raised when ab is null.
+        /// Completion handler for CreateCheckRecurringToken. Nothing is raised when CreateCheckRecurringTokenCompleted has no handler.
         /// </summary>
         private void OnCreateCheckRecurringTokenOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.CreateCheckRecurringTokenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new CreateCheckRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateCheckRecurringTokenCompleted(this, new CreateCheckRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,12 +587,12 @@ namespace Advanced.WebService.Director.AWSWS {
         }
         
         /// <summary>
-        /// Completion handler for UpdateCheckRecurringToken. Nothing is raised when ac is null.
+        /// Completion handler for UpdateCheckRecurringToken. Nothing is raised when UpdateCheckRecurringTokenCompleted has no handler.
         /// </summary>
         private void OnUpdateCheckRecurringTokenOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.UpdateCheckRecurringTokenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new UpdateCheckRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateCheckRecurringTokenCompleted(this, new UpdateCheckRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -639,6 +639,48 @@ namespace Advanced.WebService.Director.AWSWS {
         /// </summary>
         public void DeleteCheckRecurringTokenAsync(int PortalID, string Key, string ThirdParty, string RecurringID, int TransactionID, double Amount, double FeeAmount, string Name, string Address, string City, string County, string State, string ZipCode, string Email, string Phone, string AccountType, string CheckType, string RoutingNumber, string AccountNumber, string Notes, string lcCustomer, string lcAccount, string TransCode, string CardType, string ExternalSource, string BrowserInfo, bool InsertUTL045) {
             this.DeleteCheckRecurringTokenAsync(PortalID, Key, ThirdParty, RecurringID, TransactionID, Amount, FeeAmount, Name, Address, City, County, State, ZipCode, Email, Phone, AccountType, CheckType, RoutingNumber, AccountNumber, Notes, lcCustomer, lcAccount, TransCode, CardType, ExternalSource, BrowserInfo, InsertUTL045, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteCheckRecurringTokenAsync(int PortalID, string Key, string ThirdParty, string RecurringID, int TransactionID, double Amount, double FeeAmount, string Name, string Address, string City, string County, string State, string ZipCode, string Email, string Phone, string AccountType, string CheckType, string RoutingNumber, string AccountNumber, string Notes, string lcCustomer, string lcAccount, string TransCode, string CardType, string ExternalSource, string BrowserInfo, bool InsertUTL045, object userState) {
+            if ((this.DeleteCheckRecurringTokenOperationCompleted == null)) {
+                this.DeleteCheckRecurringTokenOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteCheckRecurringTokenOperationCompleted);
+            }
+            this.InvokeAsync("DeleteCheckRecurringToken", new object[] {
+                        PortalID,
+                        Key,
+                        ThirdParty,
+                        RecurringID,
+                        TransactionID,
+                        Amount,
+                        FeeAmount,
+                        Name,
+                        Address,
+                        City,
+                        County,
+                        State,
+                        ZipCode,
+                        Email,
+                        Phone,
+                        AccountType,
+                        CheckType,
+                        RoutingNumber,
+                        AccountNumber,
+                        Notes,
+                        lcCustomer,
+                        lcAccount,
+                        TransCode,
+                        CardType,
+                        ExternalSource,
+                        BrowserInfo,
+                        InsertUTL045}, this.DeleteCheckRecurringTokenOperationCompleted, userState);
+        }
+        
+        private void OnDeleteCheckRecurringTokenOperationCompleted(object arg) {
+            if ((this.DeleteCheckRecurringTokenCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteCheckRecurringTokenCompleted(this, new DeleteCheckRecurringTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -8,6 +8,58 @@ namespace Advanced.WebService.Director.CISWS
 	using System.Xml.Serialization;
  
 	public partial class CISInfinity : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    private UpdateCollectionStatusCompletedEventHandler bz;
+    
+    private TestAccountTypeCompletedEventHandler ca;
+    
+    private GetAllCollectionStatusesCompletedEventHandler cb;
+    
+    private GetAccountCollectionStatusCompletedEventHandler cc;
+    
+    private IsValidKeyCompletedEventHandler cd;
+    
+    private GetIntegrationValueCompletedEventHandler ce;
+    
+    private GetActiveAddressCompletedEventHandler cf;
+    
+    private GetCustomerAccountBillDataCompletedEventHandler cg;
+    
+    private GetCustomerAccountBillData2CompletedEventHandler ch;
+    
+    private GetCustomerCreditPointsCompletedEventHandler ci;
+    
+    private GenerateServiceOrderCompletedEventHandler cj;
+    
+    private GenerateServiceOrder2CompletedEventHandler ck;
+    
+    private GetAllServiceOrderTypesCompletedEventHandler cl;
+    
+    private GetAllDepartmentsCompletedEventHandler cm;
+    
+    private GetAllTransactionsCompletedEventHandler cn;
+    
+    private GetAllExternalActionsCompletedEventHandler co;
+    
+    private GenerateActionCompletedEventHandler cp;
+    
+    private ImportActionCompletedEventHandler cq;
+    
+    private GetCustAcctNumByLegacyNumCompletedEventHandler cr;
+    
+    private GetEBillGraceDaysCompletedEventHandler cs;
+    
+    private GetEBillAvailableDaysCompletedEventHandler ct;
+    
+    private AesEncryptCompletedEventHandler cu;
+    
+    private GetHolidayDatesCompletedEventHandler cv;
+    
+    private GetDaysMovingNotAllowedCompletedEventHandler cw;
+    
+    private GetActiveAccountsByCustomerNumberCompletedEventHandler cx;
+    
+    private GetAccountTypeCompletedEventHandler cy;
+    
     /// <summary>
     /// Every completion event keeps its own backing field and routes add and remove through the
     /// shared helpers, so subscribing or unsubscribing from several threads stays consistent for

@@ -5,10 +5,6 @@ namespace Advanced.WebService.Director.CISWS {
     using System.Web.Services.Protocols;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CISInfinitySoap", Namespace="http://tempuri.org/")]
     public partial class CISInfinity : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event GetMeterServiceStartDateCompletedEventHandler GetMeterServiceStartDateCompleted;
         

@@ -9,6 +9,60 @@ namespace Advanced.WebService.Director.CISWS {
     
     public partial class CISInfinity : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private UpdateCISEBillSignupCompletedEventHandler ex;
+        
+        private UpdateCISPaperBillSignupCompletedEventHandler ey;
+        
+        private UnregisterLinkFromCISCompletedEventHandler ez;
+        
+        private DeleteFromWEB003CompletedEventHandler fa;
+        
+        private GetBillingDaysAheadCompletedEventHandler fb;
+        
+        private GetDataFromSPCompletedEventHandler fc;
+        
+        private GetConsumptionHistoryCompletedEventHandler fd;
+        
+        private CreateArrangementCompletedEventHandler fe;
+        
+        private CreateArrangementLACompletedEventHandler ff;
+        
+        private CreateBillPrintImageCompletedEventHandler fg;
+        
+        private PDFToWEB951CompletedEventHandler fh;
+        
+        private RetrieveBillPrintImageCompletedEventHandler fi;
+        
+        private PDFToStringCompletedEventHandler fj;
+        
+        private RetreiveBillPrintImageV2CompletedEventHandler fk;
+        
+        private IsPaymentDisabledCompletedEventHandler fl;
+        
+        private GetDonationInfoCompletedEventHandler fm;
+        
+        private GetAllTransCodesDescCompletedEventHandler fn;
+        
+        private GetARTypesCompletedEventHandler fo;
+        
+        private GetParamedicFeeInLastBillCompletedEventHandler fp;
+        
+        private CollectParamedicFeeCompletedEventHandler fq;
+        
+        private GetSys001InfoCompletedEventHandler fr;
+        
+        private GetPaymentTypesCompletedEventHandler fs;
+        
+        private GetPaymentRestrictionInfoCompletedEventHandler ft;
+        
+        private GetPaymentTypesRestrictonCompletedEventHandler fu;
+        
+        private GetAccountStatusCompletedEventHandler fv;
+        
+        private GetAllAccountStatusCompletedEventHandler fw;
+        
+        private GetCounterCompletedEventHandler fx;
+        
         /// <summary>
         /// Subscribers to this event are kept with a lock-free pattern rather than a lock. The
         /// accessor takes a snapshot, builds a new delegate from it, and publishes that delegate
