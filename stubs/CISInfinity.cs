@@ -130,5 +130,29 @@ namespace Stubs
                 return account == null ? null : new string[] { Text(account, "Company"), Text(account, "Division") };
             }
         }
+
+        [WebMethod]
+        public Pap001Data GetPAP001DataRow(int PortalID, string Key, string lcCustomer, string lcAccount)
+        {
+            lock (Data)
+            {
+                DataRow plan = Rows("Pap001").FirstOrDefault(r => Text(r, "Customer") == lcCustomer && Text(r, "Account") == lcAccount);
+                Pap001Data data = new Pap001Data();
+                if (plan == null)
+                    return data;
+                data.IsFilled = true;
+                data.custNo = lcCustomer;
+                data.acctNo = lcAccount;
+                data.planType = Text(plan, "PlanType");
+                data.AccountType = Text(plan, "AccountType");
+                data.startDate = Date(plan, "StartDate");
+                data.stopDate = Date(plan, "StopDate");
+                data.branchNum = Text(plan, "BranchNum");
+                data.bankAccountNum = Text(plan, "BankAccountNum");
+                data.email = Text(plan, "Email");
+                data.phoneNumber = Text(plan, "Phone");
+                return data;
+            }
+        }
     }
 }
