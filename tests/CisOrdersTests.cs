@@ -42,6 +42,10 @@ namespace Director.Tests
             Assert.Equal("-4", MakePayment("7299", 5m).Get("ResponseCode"));
             Assert.Equal("-1", MakePayment("7201", 0m).Get("ResponseCode"));
             Assert.Equal(180.00m, Balance("7201"));
+            Assert.Contains("12.10", Soap.Call("GetPaymentHistory", "PortalID", 1, "Key", "k", "Customer", "7201", "Account", "1", "Records", 0)
+                                         .Descendants().Where(e => e.Name.LocalName == "PaymentAmount").Select(e => e.Value));
+            Assert.Contains("7.90", Soap.Call("GetPendingPaymentsV2", "PortalID", 1, "Key", "k", "CustomerNumber", "7201")
+                                        .Descendants().Where(e => e.Name.LocalName == "Amount").Select(e => e.Value));
             Assert.Equal("true", Soap.Call("IsPaymentDisabled", "PortalID", 1, "Key", "k", "Customer", "1002", "Account", "1").Value);
             Assert.Equal("false", Soap.Call("IsPaymentDisabled", "PortalID", 1, "Key", "k", "Customer", "1001", "Account", "1").Value);
         }
