@@ -5,6 +5,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Web.Services;
+using static Stubs.StubData;
 using Advanced.WebService.Director;
 using Advanced.WebService.Director.AWSWS;
 using Advanced.WebService.Director.Cryptography;

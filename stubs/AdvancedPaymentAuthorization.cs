@@ -6,6 +6,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Web.Services;
+using static Stubs.StubData;
 using Advanced.WebService.Director.AWSWS;
 
 namespace Stubs
@@ -21,11 +22,6 @@ namespace Stubs
         private static EnumerableRowCollection<DataRow> Rows(string table)
         {
             return Data.Tables[table].AsEnumerable();
-        }
-
-        private static string Text(DataRow row, string column)
-        {
-            return row.Table.Columns.Contains(column) ? row[column].ToString() : "";
         }
 
         private static double Number(DataRow row, string column)

@@ -4,6 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Web.Services;
+using static Stubs.StubData;
 using Advanced.WebService.Director.CISWS;
 
 namespace Stubs

@@ -1,4 +1,5 @@
 // Part of the CIS stand-in (CISWS.CISInfinity): writes and removes an account's pre-authorized payment plan (PAP001).
+using static Stubs.StubData;
 using System;
 using System.Data;
 using System.Linq;

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web.Services;
+using static Stubs.StubData;
 using Advanced.WebService.Director.CISWS;
 
 namespace Stubs
@@ -31,11 +32,6 @@ namespace Stubs
         private static DataRow FindAccount(string customer, string account)
         {
             return Rows("Accounts").FirstOrDefault(r => Text(r, "Customer") == customer && Text(r, "Account") == account);
-        }
-
-        private static string Text(DataRow row, string column)
-        {
-            return row.Table.Columns.Contains(column) ? row[column].ToString() : "";
         }
 
         private static decimal Money(DataRow row, string column)

@@ -24,5 +24,11 @@ namespace Stubs
                 return ds;
             }
         }
+
+        /// <summary>A column's text, or "" where the row's table has no such column.</summary>
+        public static string Text(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? row[column].ToString() : "";
+        }
     }
 }
