@@ -213,6 +213,7 @@ namespace Stubs
                     table.Rows.Add(year);
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);
+                ds.AcceptChanges();
                 return ds;
             }
         }
@@ -266,6 +267,7 @@ namespace Stubs
                     table.Rows.Add(TransactionPk(row));
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);
+                ds.AcceptChanges();
                 return ds;
             }
         }
@@ -454,6 +456,7 @@ namespace Stubs
                 copy.ImportRow(row);
             DataSet ds = new DataSet();
             ds.Tables.Add(copy);
+            ds.AcceptChanges();
             return ds;
         }
 

@@ -309,6 +309,7 @@ namespace Stubs
                 table.Columns.Add("Description");
                 foreach (DataRow row in Rows("CardTypes").GroupBy(r => Text(r, "CardType")).Select(g => g.First()))
                     table.Rows.Add(Text(row, "CardType"), Text(row, "Description"));
+                table.AcceptChanges();
                 return table;
             }
         }
@@ -336,6 +337,7 @@ namespace Stubs
             DataTable copy = Data.Tables[table].Clone();
             foreach (DataRow row in Rows(table).Where(match))
                 copy.ImportRow(row);
+            copy.AcceptChanges();
             return copy;
         }
 

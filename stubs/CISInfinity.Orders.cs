@@ -141,6 +141,7 @@ namespace Stubs
                 }
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);
+                ds.AcceptChanges();
                 return ds;
             }
         }
@@ -297,6 +298,7 @@ namespace Stubs
                 }
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);
+                ds.AcceptChanges();
                 return ds;
             }
         }

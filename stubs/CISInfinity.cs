@@ -52,6 +52,7 @@ namespace Stubs
                 copy.ImportRow(row);
             DataSet ds = new DataSet();
             ds.Tables.Add(copy);
+            ds.AcceptChanges();
             return ds;
         }
 
@@ -85,10 +86,10 @@ namespace Stubs
                 DataTable table = new DataTable("ARBalance");
                 table.Columns.Add("BALANCE", typeof(decimal));
                 DataRow account = FindAccount(Customer, Account);
-                if (account != null)
-                    table.Rows.Add(Money(account, "Balance"));
+                table.Rows.Add(account != null ? (object)Money(account, "Balance") : DBNull.Value);
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);
+                ds.AcceptChanges();
                 return ds;
             }
         }
@@ -270,6 +271,7 @@ namespace Stubs
                 table.Rows.Add(x.Customer, x.Account, x.LastName, x.FirstName, x.ServiceAddress, x.AccountStatus);
             DataSet ds = new DataSet();
             ds.Tables.Add(table);
+            ds.AcceptChanges();
             return ds;
         }
 
@@ -505,7 +507,7 @@ namespace Stubs
             }
             string customer = Text(account, "Customer");
             List<DataRow> payments = Of("Payments", customer, Text(account, "Account")).ToList();
-            DataRow payment = payments.Where(p => Text(p, "Pending") != "true").OrderByDescending(p => Date(p, "PaymentDate")).FirstOrDefault();
+            DataRow payment = payments.Where(p => Text(p, "Pending") != "true").Reverse().OrderByDescending(p => Date(p, "PaymentDate")).FirstOrDefault();
             DataRow bill = LastBill(customer, Text(account, "Account"));
             data.ResponseCode = 1;
             data.AccountAddress = FullAddress(account);
@@ -595,7 +597,7 @@ namespace Stubs
             {
                 if (FindAccount(Customer, Account) == null)
                     return new[] { new GetPaymentHistoryOutputParameters { ResponseCode = -4 } };
-                return Limit(Of("Payments", Customer, Account).OrderByDescending(r => Date(r, "PaymentDate")), Records)
+                return Limit(Of("Payments", Customer, Account).Reverse().OrderByDescending(r => Date(r, "PaymentDate")), Records)
                     .Select(r => new GetPaymentHistoryOutputParameters
                     {
                         ResponseCode = 1,

@@ -19,6 +19,7 @@ namespace Stubs
                 {
                     ds = new DataSet(name);
                     ds.ReadXml(HostingEnvironment.MapPath("~/App_Data/" + name + ".xml"), XmlReadMode.InferSchema);
+                    ds.AcceptChanges();
                     sets[name] = ds;
                 }
                 return ds;

@@ -91,7 +91,7 @@ namespace Director.Tests
             Assert.Equal(new[] { "R-12", "R-11" }, payments.Select(p => p.Get("Reference")));
             Assert.Equal(2, Soap.Call("GetConsumptionHistory", "PortalID", 1, "Key", "k", "Customer", "1006", "Account", "1", "PrevPeriod", 2).Elements().Count());
             Assert.Equal(new[] { "R-12" }, Rows(Soap.Call("GetPendingPaymentsV2", "PortalID", 1, "Key", "k", "CustomerNumber", "1006"), "Payments").Select(p => p.Get("Reference")));
-            Assert.Equal("7.50", Soap.Call("GetParamedicFeeInLastBill", "PortalID", 1, "Key", "k", "Customer", "1006", "Account", "1", "ARCode", "PARA").Value);
+            Assert.Equal("7.50", Soap.Call("GetParamedicFeeInLastBill", "PortalID", 1, "Key", "k", "Customer", "1006", "Account", "1", "ARCode", "PMF").Value);
             Assert.Equal("-4", Soap.Call("GetBillingHistory", "PortalID", 1, "Key", "k", "Customer", "9999", "Account", "1", "Records", 1).Get("ResponseCode"));
         }
 

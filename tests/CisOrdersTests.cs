@@ -38,12 +38,12 @@ namespace Director.Tests
             Assert.Equal("1", MakePayment("7201", 12.10m).Get("ResponseCode"));
             Assert.Equal("1", Soap.Call("MakePayment2", "PortalID", 1, "Key", "k", "Customer", "7201", "Account", "1", "Transcode", "CC",
                                         "Amount", 7.90m, "ExtReference", "E2", "ExtSource", "03", "ConfNumber", "C2", "Token", "",
-                                        "PaymentGatewayID", 1, "PaymentDate", new DateTime(2026, 12, 1)).Get("ResponseCode"));
+                                        "PaymentGatewayID", 1, "PaymentDate", DateTime.Today).Get("ResponseCode"));
             Assert.Equal("-4", MakePayment("7299", 5m).Get("ResponseCode"));
             Assert.Equal("-1", MakePayment("7201", 0m).Get("ResponseCode"));
             Assert.Equal(180.00m, Balance("7201"));
-            Assert.Contains("12.10", Soap.Call("GetPaymentHistory", "PortalID", 1, "Key", "k", "Customer", "7201", "Account", "1", "Records", 0)
-                                         .Descendants().Where(e => e.Name.LocalName == "PaymentAmount").Select(e => e.Value));
+            Assert.Equal("7.90", Soap.Call("GetPaymentHistory", "PortalID", 1, "Key", "k", "Customer", "7201", "Account", "1", "Records", 1)
+                                     .Get("PaymentAmount"));
             Assert.Contains("7.90", Soap.Call("GetPendingPaymentsV2", "PortalID", 1, "Key", "k", "CustomerNumber", "7201")
                                         .Descendants().Where(e => e.Name.LocalName == "Amount").Select(e => e.Value));
             Assert.Equal("true", Soap.Call("IsPaymentDisabled", "PortalID", 1, "Key", "k", "Customer", "1002", "Account", "1").Value);

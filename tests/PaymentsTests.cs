@@ -89,6 +89,9 @@ namespace Director.Tests
             XElement paid = Check("ProcessECheck3", "1003", "2", "021000021", "02");
             Assert.Equal("true", paid.Get("WasApproved"));
             Assert.EndsWith("notes |0|0|:15.00:09/01/2026:100", Status(paid));
+            XElement unknown = Check("ProcessCheck", "9999", "1", "021000021", "02");
+            Assert.Equal("true", unknown.Get("WasApproved"));
+            Assert.EndsWith("notes |0|0|:0.00:01/01/0001:", Status(unknown));
         }
 
         [Fact]
