@@ -1166,13 +1166,18 @@ namespace Advanced.WebService.Director
             AWSWS.AdvancedPaymentAuthorization awsWS = GetPaymentGatewayWS();
 
             CISWS.SYS001Info sys001Info = ws.GetSys001Info(portalId, key);
+            DisposeCisWS(ws);
 
             if(!sys001Info.IsFilled)
+            {
+                DisposePaymentGatewayWS(awsWS);
                 return false;
+            }
 
             AWSWS.PaymentHistoryItem[] paymentHistoryItems = awsWS.RetrieveCustomerPaymentHistoryItems(portalId, key
                                                      , pap001Item.Customer, pap001Item.Account
                                                     );
+            DisposePaymentGatewayWS(awsWS);
 
             if(paymentHistoryItems == null)
                 return false;
@@ -1225,6 +1230,8 @@ namespace Advanced.WebService.Director
                                     , token
                                     );
 
+            DisposeCisWS(ws);
+
             return retVal;
         }
         private bool SaveCKInPap001(int portalID, string key
@@ -1264,6 +1271,8 @@ namespace Advanced.WebService.Director
                                     , approvalCode, email
                                     , phone, "", ""
                                     );
+
+            DisposeCisWS(ws);
 
             return retVal;
         }
@@ -1877,6 +1886,8 @@ namespace Advanced.WebService.Director
             if (Configuration.Manager.UseFis() == true && "03".Equals(ExternalSource.Trim()))
             {
                 CISWS.Pap001Data pap00 = wsCIS.GetPAP001DataRow(PortalID, Key, lcCustomer, lcAccount);
+                DisposeCisWS(wsCIS);
+                DisposePaymentGatewayWS(ws);
                 if (pap00.IsFilled == false)
                 {
                     // If no PAP001 found, prevent credit card processing.
@@ -1895,6 +1906,7 @@ namespace Advanced.WebService.Director
                 ExternalSource, InsertUTL045, Country);
 
             DisposePaymentGatewayWS(ws);
+            DisposeCisWS(wsCIS);
 
             return ret;
         }
@@ -2179,7 +2191,7 @@ namespace Advanced.WebService.Director
             CISWS.CISInfinity ws = GetCisWS();
 
             DataSet dsBalance = ws.GetARBalance(PortalID, Key, CustomerNumber, AccountNumber);
-            if (dsBalance != null && dsBalance.Tables.Count > 0)
+            if (dsBalance != null && dsBalance.Tables.Count > 0 && dsBalance.Tables[0].Rows.Count > 0)
             {
                 string temp = "";
 
@@ -2226,6 +2238,8 @@ namespace Advanced.WebService.Director
                     }
                 }
             }
+
+            DisposeCisWS(ws);
 
             // Build Additional Parameter String                
             notes = string.Format("{0}:{1}:{2}:{3}", version, currentBalance.ToString("F2"), lastBillDate.ToShortDateString(), settleCode);
@@ -2652,7 +2666,10 @@ namespace Advanced.WebService.Director
 
             CISWS.SYS001Info sys001Info = GetSys001Info(PortalID, Key);
             if (sys001Info == null)
+            {
+                DisposePaymentGatewayWS(ws);
                 return false;
+            }
 
             bool retVal = ws.AddCustomerPaymentHistoryItem(PortalID, Key, Customer,
                                                            Account, CCToken, ECToken,
@@ -2686,6 +2703,7 @@ namespace Advanced.WebService.Director
 
             CISWS.SYS001Info sys001Info = cisWS.GetSys001Info(PortalID, Key);
 
+            DisposePaymentGatewayWS(ws);
             ws = GetPaymentGatewayWS();
 
             AWSWS.PaymentHistoryItem[] items = ws.RetrieveCustomerPaymentHistoryItems(PortalID, Key, Customer,
@@ -2767,6 +2785,9 @@ namespace Advanced.WebService.Director
             CISWS.Pap001Data pap001Data = cisWS.GetPAP001DataRow(PortalID, Key, Customer, Account);
             CISWS.SYS001Info sys001Info = cisWS.GetSys001Info(PortalID, Key);
 
+            DisposePaymentGatewayWS(paymentGatewayWS);
+            DisposeCisWS(cisWS);
+
             if(paymentHistoryItems == null)
                 return ret;
 
@@ -2791,9 +2812,6 @@ namespace Advanced.WebService.Director
                 ret.PlanType = pap001Data.planType;
                 ret.IsFilled = true;
             }
-
-            DisposePaymentGatewayWS(paymentGatewayWS);
-            DisposeCisWS(cisWS);
 
             return ret;           
         }
