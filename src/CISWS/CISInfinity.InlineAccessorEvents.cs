@@ -9,59 +9,59 @@ namespace Advanced.WebService.Director.CISWS {
     
     public partial class CISInfinity : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private UpdateCISEBillSignupCompletedEventHandler ex;
+        private UpdateCISEBillSignupCompletedEventHandler updateCISEBillSignupCompleted;
         
-        private UpdateCISPaperBillSignupCompletedEventHandler ey;
+        private UpdateCISPaperBillSignupCompletedEventHandler updateCISPaperBillSignupCompleted;
         
-        private UnregisterLinkFromCISCompletedEventHandler ez;
+        private UnregisterLinkFromCISCompletedEventHandler unregisterLinkFromCISCompleted;
         
-        private DeleteFromWEB003CompletedEventHandler fa;
+        private DeleteFromWEB003CompletedEventHandler deleteFromWEB003Completed;
         
-        private GetBillingDaysAheadCompletedEventHandler fb;
+        private GetBillingDaysAheadCompletedEventHandler getBillingDaysAheadCompleted;
         
-        private GetDataFromSPCompletedEventHandler fc;
+        private GetDataFromSPCompletedEventHandler getDataFromSPCompleted;
         
-        private GetConsumptionHistoryCompletedEventHandler fd;
+        private GetConsumptionHistoryCompletedEventHandler getConsumptionHistoryCompleted;
         
-        private CreateArrangementCompletedEventHandler fe;
+        private CreateArrangementCompletedEventHandler createArrangementCompleted;
         
-        private CreateArrangementLACompletedEventHandler ff;
+        private CreateArrangementLACompletedEventHandler createArrangementLACompleted;
         
-        private CreateBillPrintImageCompletedEventHandler fg;
+        private CreateBillPrintImageCompletedEventHandler createBillPrintImageCompleted;
         
-        private PDFToWEB951CompletedEventHandler fh;
+        private PDFToWEB951CompletedEventHandler pdfToWEB951Completed;
         
-        private RetrieveBillPrintImageCompletedEventHandler fi;
+        private RetrieveBillPrintImageCompletedEventHandler retrieveBillPrintImageCompleted;
         
-        private PDFToStringCompletedEventHandler fj;
+        private PDFToStringCompletedEventHandler pdfToStringCompleted;
         
-        private RetreiveBillPrintImageV2CompletedEventHandler fk;
+        private RetreiveBillPrintImageV2CompletedEventHandler retreiveBillPrintImageV2Completed;
         
-        private IsPaymentDisabledCompletedEventHandler fl;
+        private IsPaymentDisabledCompletedEventHandler isPaymentDisabledCompleted;
         
-        private GetDonationInfoCompletedEventHandler fm;
+        private GetDonationInfoCompletedEventHandler getDonationInfoCompleted;
         
-        private GetAllTransCodesDescCompletedEventHandler fn;
+        private GetAllTransCodesDescCompletedEventHandler getAllTransCodesDescCompleted;
         
-        private GetARTypesCompletedEventHandler fo;
+        private GetARTypesCompletedEventHandler getARTypesCompleted;
         
-        private GetParamedicFeeInLastBillCompletedEventHandler fp;
+        private GetParamedicFeeInLastBillCompletedEventHandler getParamedicFeeInLastBillCompleted;
         
-        private CollectParamedicFeeCompletedEventHandler fq;
+        private CollectParamedicFeeCompletedEventHandler collectParamedicFeeCompleted;
         
-        private GetSys001InfoCompletedEventHandler fr;
+        private GetSys001InfoCompletedEventHandler getSys001InfoCompleted;
         
-        private GetPaymentTypesCompletedEventHandler fs;
+        private GetPaymentTypesCompletedEventHandler getPaymentTypesCompleted;
         
-        private GetPaymentRestrictionInfoCompletedEventHandler ft;
+        private GetPaymentRestrictionInfoCompletedEventHandler getPaymentRestrictionInfoCompleted;
         
-        private GetPaymentTypesRestrictonCompletedEventHandler fu;
+        private GetPaymentTypesRestrictonCompletedEventHandler getPaymentTypesRestrictonCompleted;
         
-        private GetAccountStatusCompletedEventHandler fv;
+        private GetAccountStatusCompletedEventHandler getAccountStatusCompleted;
         
-        private GetAllAccountStatusCompletedEventHandler fw;
+        private GetAllAccountStatusCompletedEventHandler getAllAccountStatusCompleted;
         
-        private GetCounterCompletedEventHandler fx;
+        private GetCounterCompletedEventHandler getCounterCompleted;
         
         /// <summary>
         /// Subscribers to this event are kept with a lock-free pattern rather than a lock. The
@@ -84,26 +84,26 @@ namespace Advanced.WebService.Director.CISWS {
                 // This read is only a starting guess. If another thread changes the field after
                 // this point, the CompareExchange below detects it and the loop retries with the
                 // value that thread left.
-                UpdateCISEBillSignupCompletedEventHandler updateCISEBillSignupCompleted = this.ex;
-                UpdateCISEBillSignupCompletedEventHandler updateCISEBillSignupCompleted2;
+                UpdateCISEBillSignupCompletedEventHandler current = this.updateCISEBillSignupCompleted;
+                UpdateCISEBillSignupCompletedEventHandler previous;
                 do
                 {
                     // The snapshot has to be refreshed on each pass from the value CompareExchange
                     // returned last time. Combining against a stale list would publish a list that
                     // drops a handler another thread just added.
-                    updateCISEBillSignupCompleted2 = updateCISEBillSignupCompleted;
+                    previous = current;
                     // The cast cannot fail, because both arguments are of this delegate type.
                     // Combine would throw ArgumentException only for mismatched delegate types. A
                     // null snapshot, meaning no current subscribers, is allowed, and the result is
                     // then value alone.
-                    UpdateCISEBillSignupCompletedEventHandler value2 = (UpdateCISEBillSignupCompletedEventHandler)System.Delegate.Combine(updateCISEBillSignupCompleted2, value);
-                    // CompareExchange writes value2 only when the field still equals the snapshot
+                    UpdateCISEBillSignupCompletedEventHandler combined = (UpdateCISEBillSignupCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // CompareExchange writes combined only when the field still equals the snapshot
                     // by reference, and it always returns what the field held just before the
                     // call. If the returned value is the snapshot, the write took effect. If not,
                     // another thread got in first and nothing was written.
-                    updateCISEBillSignupCompleted = System.Threading.Interlocked.CompareExchange<UpdateCISEBillSignupCompletedEventHandler>(ref this.ex, value2, updateCISEBillSignupCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCISEBillSignupCompletedEventHandler>(ref this.updateCISEBillSignupCompleted, combined, previous);
                 }
-                while ((object)updateCISEBillSignupCompleted != (object)updateCISEBillSignupCompleted2);
+                while ((object)current != (object)previous);
             }
             // Removal is the mirror of add. Delegate.Remove takes out the last occurrence of value
             // from the list and returns a new delegate. If value is not in the list, or is null,
@@ -111,21 +111,21 @@ namespace Advanced.WebService.Director.CISWS {
             // quiet no-op. Removing the only handler leaves null.
             remove
             {
-                UpdateCISEBillSignupCompletedEventHandler updateCISEBillSignupCompleted = this.ex;
-                UpdateCISEBillSignupCompletedEventHandler updateCISEBillSignupCompleted2;
+                UpdateCISEBillSignupCompletedEventHandler current = this.updateCISEBillSignupCompleted;
+                UpdateCISEBillSignupCompletedEventHandler previous;
                 do
                 {
-                    updateCISEBillSignupCompleted2 = updateCISEBillSignupCompleted;
+                    previous = current;
                     // When a handler was added more than once, each removal takes out just one
                     // copy, the one added most recently. A handler added twice needs two removals
                     // before it stops being called.
-                    UpdateCISEBillSignupCompletedEventHandler value2 = (UpdateCISEBillSignupCompletedEventHandler)System.Delegate.Remove(updateCISEBillSignupCompleted2, value);
+                    UpdateCISEBillSignupCompletedEventHandler remaining = (UpdateCISEBillSignupCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // The same reference check as in add. A concurrent add or remove on this event
                     // between the read and this call makes the exchange fail, and the loop
                     // recomputes from the fresh value. That way no other thread's change is lost.
-                    updateCISEBillSignupCompleted = System.Threading.Interlocked.CompareExchange<UpdateCISEBillSignupCompletedEventHandler>(ref this.ex, value2, updateCISEBillSignupCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCISEBillSignupCompletedEventHandler>(ref this.updateCISEBillSignupCompleted, remaining, previous);
                 }
-                while ((object)updateCISEBillSignupCompleted != (object)updateCISEBillSignupCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -137,31 +137,31 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                UpdateCISPaperBillSignupCompletedEventHandler updateCISPaperBillSignupCompleted = this.ey;
-                UpdateCISPaperBillSignupCompletedEventHandler updateCISPaperBillSignupCompleted2;
+                UpdateCISPaperBillSignupCompletedEventHandler current = this.updateCISPaperBillSignupCompleted;
+                UpdateCISPaperBillSignupCompletedEventHandler previous;
                 do
                 {
-                    updateCISPaperBillSignupCompleted2 = updateCISPaperBillSignupCompleted;
+                    previous = current;
                     // A null value leaves the list as it was. A duplicate value is appended again
                     // and then fires once per copy.
-                    UpdateCISPaperBillSignupCompletedEventHandler value2 = (UpdateCISPaperBillSignupCompletedEventHandler)System.Delegate.Combine(updateCISPaperBillSignupCompleted2, value);
-                    updateCISPaperBillSignupCompleted = System.Threading.Interlocked.CompareExchange<UpdateCISPaperBillSignupCompletedEventHandler>(ref this.ey, value2, updateCISPaperBillSignupCompleted2);
+                    UpdateCISPaperBillSignupCompletedEventHandler combined = (UpdateCISPaperBillSignupCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCISPaperBillSignupCompletedEventHandler>(ref this.updateCISPaperBillSignupCompleted, combined, previous);
                 }
-                while ((object)updateCISPaperBillSignupCompleted != (object)updateCISPaperBillSignupCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                UpdateCISPaperBillSignupCompletedEventHandler updateCISPaperBillSignupCompleted = this.ey;
-                UpdateCISPaperBillSignupCompletedEventHandler updateCISPaperBillSignupCompleted2;
+                UpdateCISPaperBillSignupCompletedEventHandler current = this.updateCISPaperBillSignupCompleted;
+                UpdateCISPaperBillSignupCompletedEventHandler previous;
                 do
                 {
-                    updateCISPaperBillSignupCompleted2 = updateCISPaperBillSignupCompleted;
+                    previous = current;
                     // Remove returns the unchanged snapshot when value is absent or null. Removing
                     // the last handler sets the field to null.
-                    UpdateCISPaperBillSignupCompletedEventHandler value2 = (UpdateCISPaperBillSignupCompletedEventHandler)System.Delegate.Remove(updateCISPaperBillSignupCompleted2, value);
-                    updateCISPaperBillSignupCompleted = System.Threading.Interlocked.CompareExchange<UpdateCISPaperBillSignupCompletedEventHandler>(ref this.ey, value2, updateCISPaperBillSignupCompleted2);
+                    UpdateCISPaperBillSignupCompletedEventHandler remaining = (UpdateCISPaperBillSignupCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCISPaperBillSignupCompletedEventHandler>(ref this.updateCISPaperBillSignupCompleted, remaining, previous);
                 }
-                while ((object)updateCISPaperBillSignupCompleted != (object)updateCISPaperBillSignupCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -174,30 +174,30 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                UnregisterLinkFromCISCompletedEventHandler unregisterLinkFromCISCompleted = this.ez;
-                UnregisterLinkFromCISCompletedEventHandler unregisterLinkFromCISCompleted2;
+                UnregisterLinkFromCISCompletedEventHandler current = this.unregisterLinkFromCISCompleted;
+                UnregisterLinkFromCISCompletedEventHandler previous;
                 do
                 {
-                    unregisterLinkFromCISCompleted2 = unregisterLinkFromCISCompleted;
+                    previous = current;
                     // Combine appends to a copy, so handlers already invoked from an earlier
                     // snapshot are unaffected by this add.
-                    UnregisterLinkFromCISCompletedEventHandler value2 = (UnregisterLinkFromCISCompletedEventHandler)System.Delegate.Combine(unregisterLinkFromCISCompleted2, value);
-                    unregisterLinkFromCISCompleted = System.Threading.Interlocked.CompareExchange<UnregisterLinkFromCISCompletedEventHandler>(ref this.ez, value2, unregisterLinkFromCISCompleted2);
+                    UnregisterLinkFromCISCompletedEventHandler combined = (UnregisterLinkFromCISCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UnregisterLinkFromCISCompletedEventHandler>(ref this.unregisterLinkFromCISCompleted, combined, previous);
                 }
-                while ((object)unregisterLinkFromCISCompleted != (object)unregisterLinkFromCISCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                UnregisterLinkFromCISCompletedEventHandler unregisterLinkFromCISCompleted = this.ez;
-                UnregisterLinkFromCISCompletedEventHandler unregisterLinkFromCISCompleted2;
+                UnregisterLinkFromCISCompletedEventHandler current = this.unregisterLinkFromCISCompleted;
+                UnregisterLinkFromCISCompletedEventHandler previous;
                 do
                 {
-                    unregisterLinkFromCISCompleted2 = unregisterLinkFromCISCompleted;
+                    previous = current;
                     // Only the most recent copy of a handler added several times is removed here.
-                    UnregisterLinkFromCISCompletedEventHandler value2 = (UnregisterLinkFromCISCompletedEventHandler)System.Delegate.Remove(unregisterLinkFromCISCompleted2, value);
-                    unregisterLinkFromCISCompleted = System.Threading.Interlocked.CompareExchange<UnregisterLinkFromCISCompletedEventHandler>(ref this.ez, value2, unregisterLinkFromCISCompleted2);
+                    UnregisterLinkFromCISCompletedEventHandler remaining = (UnregisterLinkFromCISCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UnregisterLinkFromCISCompletedEventHandler>(ref this.unregisterLinkFromCISCompleted, remaining, previous);
                 }
-                while ((object)unregisterLinkFromCISCompleted != (object)unregisterLinkFromCISCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -209,31 +209,31 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                DeleteFromWEB003CompletedEventHandler deleteFromWEB003Completed = this.fa;
-                DeleteFromWEB003CompletedEventHandler deleteFromWEB003Completed2;
+                DeleteFromWEB003CompletedEventHandler current = this.deleteFromWEB003Completed;
+                DeleteFromWEB003CompletedEventHandler previous;
                 do
                 {
-                    deleteFromWEB003Completed2 = deleteFromWEB003Completed;
-                    DeleteFromWEB003CompletedEventHandler value2 = (DeleteFromWEB003CompletedEventHandler)System.Delegate.Combine(deleteFromWEB003Completed2, value);
+                    previous = current;
+                    DeleteFromWEB003CompletedEventHandler combined = (DeleteFromWEB003CompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A failed exchange writes nothing and returns the current value, which
                     // becomes the next snapshot.
-                    deleteFromWEB003Completed = System.Threading.Interlocked.CompareExchange<DeleteFromWEB003CompletedEventHandler>(ref this.fa, value2, deleteFromWEB003Completed2);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteFromWEB003CompletedEventHandler>(ref this.deleteFromWEB003Completed, combined, previous);
                 }
-                while ((object)deleteFromWEB003Completed != (object)deleteFromWEB003Completed2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                DeleteFromWEB003CompletedEventHandler deleteFromWEB003Completed = this.fa;
-                DeleteFromWEB003CompletedEventHandler deleteFromWEB003Completed2;
+                DeleteFromWEB003CompletedEventHandler current = this.deleteFromWEB003Completed;
+                DeleteFromWEB003CompletedEventHandler previous;
                 do
                 {
-                    deleteFromWEB003Completed2 = deleteFromWEB003Completed;
+                    previous = current;
                     // A handler never added is ignored. The exchange still runs and succeeds with
                     // the same reference.
-                    DeleteFromWEB003CompletedEventHandler value2 = (DeleteFromWEB003CompletedEventHandler)System.Delegate.Remove(deleteFromWEB003Completed2, value);
-                    deleteFromWEB003Completed = System.Threading.Interlocked.CompareExchange<DeleteFromWEB003CompletedEventHandler>(ref this.fa, value2, deleteFromWEB003Completed2);
+                    DeleteFromWEB003CompletedEventHandler remaining = (DeleteFromWEB003CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteFromWEB003CompletedEventHandler>(ref this.deleteFromWEB003Completed, remaining, previous);
                 }
-                while ((object)deleteFromWEB003Completed != (object)deleteFromWEB003Completed2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -245,30 +245,30 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetBillingDaysAheadCompletedEventHandler getBillingDaysAheadCompleted = this.fb;
-                GetBillingDaysAheadCompletedEventHandler getBillingDaysAheadCompleted2;
+                GetBillingDaysAheadCompletedEventHandler current = this.getBillingDaysAheadCompleted;
+                GetBillingDaysAheadCompletedEventHandler previous;
                 do
                 {
-                    getBillingDaysAheadCompleted2 = getBillingDaysAheadCompleted;
-                    GetBillingDaysAheadCompletedEventHandler value2 = (GetBillingDaysAheadCompletedEventHandler)System.Delegate.Combine(getBillingDaysAheadCompleted2, value);
+                    previous = current;
+                    GetBillingDaysAheadCompletedEventHandler combined = (GetBillingDaysAheadCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publishing happens only when the field still holds the snapshot, so two
                     // threads adding at once both end up in the list.
-                    getBillingDaysAheadCompleted = System.Threading.Interlocked.CompareExchange<GetBillingDaysAheadCompletedEventHandler>(ref this.fb, value2, getBillingDaysAheadCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetBillingDaysAheadCompletedEventHandler>(ref this.getBillingDaysAheadCompleted, combined, previous);
                 }
-                while ((object)getBillingDaysAheadCompleted != (object)getBillingDaysAheadCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetBillingDaysAheadCompletedEventHandler getBillingDaysAheadCompleted = this.fb;
-                GetBillingDaysAheadCompletedEventHandler getBillingDaysAheadCompleted2;
+                GetBillingDaysAheadCompletedEventHandler current = this.getBillingDaysAheadCompleted;
+                GetBillingDaysAheadCompletedEventHandler previous;
                 do
                 {
-                    getBillingDaysAheadCompleted2 = getBillingDaysAheadCompleted;
+                    previous = current;
                     // When the list becomes empty after removal, the field is left null.
-                    GetBillingDaysAheadCompletedEventHandler value2 = (GetBillingDaysAheadCompletedEventHandler)System.Delegate.Remove(getBillingDaysAheadCompleted2, value);
-                    getBillingDaysAheadCompleted = System.Threading.Interlocked.CompareExchange<GetBillingDaysAheadCompletedEventHandler>(ref this.fb, value2, getBillingDaysAheadCompleted2);
+                    GetBillingDaysAheadCompletedEventHandler remaining = (GetBillingDaysAheadCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetBillingDaysAheadCompletedEventHandler>(ref this.getBillingDaysAheadCompleted, remaining, previous);
                 }
-                while ((object)getBillingDaysAheadCompleted != (object)getBillingDaysAheadCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -279,30 +279,30 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetDataFromSPCompletedEventHandler getDataFromSPCompleted = this.fc;
-                GetDataFromSPCompletedEventHandler getDataFromSPCompleted2;
+                GetDataFromSPCompletedEventHandler current = this.getDataFromSPCompleted;
+                GetDataFromSPCompletedEventHandler previous;
                 do
                 {
-                    getDataFromSPCompleted2 = getDataFromSPCompleted;
-                    GetDataFromSPCompletedEventHandler value2 = (GetDataFromSPCompletedEventHandler)System.Delegate.Combine(getDataFromSPCompleted2, value);
+                    previous = current;
+                    GetDataFromSPCompletedEventHandler combined = (GetDataFromSPCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry on mismatch. The loop condition below compares references, not
                     // delegate values.
-                    getDataFromSPCompleted = System.Threading.Interlocked.CompareExchange<GetDataFromSPCompletedEventHandler>(ref this.fc, value2, getDataFromSPCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetDataFromSPCompletedEventHandler>(ref this.getDataFromSPCompleted, combined, previous);
                 }
-                while ((object)getDataFromSPCompleted != (object)getDataFromSPCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetDataFromSPCompletedEventHandler getDataFromSPCompleted = this.fc;
-                GetDataFromSPCompletedEventHandler getDataFromSPCompleted2;
+                GetDataFromSPCompletedEventHandler current = this.getDataFromSPCompleted;
+                GetDataFromSPCompletedEventHandler previous;
                 do
                 {
-                    getDataFromSPCompleted2 = getDataFromSPCompleted;
+                    previous = current;
                     // Removes the last matching occurrence only.
-                    GetDataFromSPCompletedEventHandler value2 = (GetDataFromSPCompletedEventHandler)System.Delegate.Remove(getDataFromSPCompleted2, value);
-                    getDataFromSPCompleted = System.Threading.Interlocked.CompareExchange<GetDataFromSPCompletedEventHandler>(ref this.fc, value2, getDataFromSPCompleted2);
+                    GetDataFromSPCompletedEventHandler remaining = (GetDataFromSPCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetDataFromSPCompletedEventHandler>(ref this.getDataFromSPCompleted, remaining, previous);
                 }
-                while ((object)getDataFromSPCompleted != (object)getDataFromSPCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -314,31 +314,31 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetConsumptionHistoryCompletedEventHandler getConsumptionHistoryCompleted = this.fd;
-                GetConsumptionHistoryCompletedEventHandler getConsumptionHistoryCompleted2;
+                GetConsumptionHistoryCompletedEventHandler current = this.getConsumptionHistoryCompleted;
+                GetConsumptionHistoryCompletedEventHandler previous;
                 do
                 {
-                    getConsumptionHistoryCompleted2 = getConsumptionHistoryCompleted;
-                    GetConsumptionHistoryCompletedEventHandler value2 = (GetConsumptionHistoryCompletedEventHandler)System.Delegate.Combine(getConsumptionHistoryCompleted2, value);
+                    previous = current;
+                    GetConsumptionHistoryCompletedEventHandler combined = (GetConsumptionHistoryCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange returns the prior value. Equality with the snapshot means
                     // the new list is now published.
-                    getConsumptionHistoryCompleted = System.Threading.Interlocked.CompareExchange<GetConsumptionHistoryCompletedEventHandler>(ref this.fd, value2, getConsumptionHistoryCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetConsumptionHistoryCompletedEventHandler>(ref this.getConsumptionHistoryCompleted, combined, previous);
                 }
-                while ((object)getConsumptionHistoryCompleted != (object)getConsumptionHistoryCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetConsumptionHistoryCompletedEventHandler getConsumptionHistoryCompleted = this.fd;
-                GetConsumptionHistoryCompletedEventHandler getConsumptionHistoryCompleted2;
+                GetConsumptionHistoryCompletedEventHandler current = this.getConsumptionHistoryCompleted;
+                GetConsumptionHistoryCompletedEventHandler previous;
                 do
                 {
-                    getConsumptionHistoryCompleted2 = getConsumptionHistoryCompleted;
+                    previous = current;
                     // Absent or null value gives back the same list, and the loop ends after one
                     // pass.
-                    GetConsumptionHistoryCompletedEventHandler value2 = (GetConsumptionHistoryCompletedEventHandler)System.Delegate.Remove(getConsumptionHistoryCompleted2, value);
-                    getConsumptionHistoryCompleted = System.Threading.Interlocked.CompareExchange<GetConsumptionHistoryCompletedEventHandler>(ref this.fd, value2, getConsumptionHistoryCompleted2);
+                    GetConsumptionHistoryCompletedEventHandler remaining = (GetConsumptionHistoryCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetConsumptionHistoryCompletedEventHandler>(ref this.getConsumptionHistoryCompleted, remaining, previous);
                 }
-                while ((object)getConsumptionHistoryCompleted != (object)getConsumptionHistoryCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -349,30 +349,30 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                CreateArrangementCompletedEventHandler createArrangementCompleted = this.fe;
-                CreateArrangementCompletedEventHandler createArrangementCompleted2;
+                CreateArrangementCompletedEventHandler current = this.createArrangementCompleted;
+                CreateArrangementCompletedEventHandler previous;
                 do
                 {
-                    createArrangementCompleted2 = createArrangementCompleted;
-                    CreateArrangementCompletedEventHandler value2 = (CreateArrangementCompletedEventHandler)System.Delegate.Combine(createArrangementCompleted2, value);
+                    previous = current;
+                    CreateArrangementCompletedEventHandler combined = (CreateArrangementCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A concurrent change from another thread forces one more pass with its result
                     // as the base.
-                    createArrangementCompleted = System.Threading.Interlocked.CompareExchange<CreateArrangementCompletedEventHandler>(ref this.fe, value2, createArrangementCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<CreateArrangementCompletedEventHandler>(ref this.createArrangementCompleted, combined, previous);
                 }
-                while ((object)createArrangementCompleted != (object)createArrangementCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                CreateArrangementCompletedEventHandler createArrangementCompleted = this.fe;
-                CreateArrangementCompletedEventHandler createArrangementCompleted2;
+                CreateArrangementCompletedEventHandler current = this.createArrangementCompleted;
+                CreateArrangementCompletedEventHandler previous;
                 do
                 {
-                    createArrangementCompleted2 = createArrangementCompleted;
+                    previous = current;
                     // Each call removes at most one copy of the handler.
-                    CreateArrangementCompletedEventHandler value2 = (CreateArrangementCompletedEventHandler)System.Delegate.Remove(createArrangementCompleted2, value);
-                    createArrangementCompleted = System.Threading.Interlocked.CompareExchange<CreateArrangementCompletedEventHandler>(ref this.fe, value2, createArrangementCompleted2);
+                    CreateArrangementCompletedEventHandler remaining = (CreateArrangementCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateArrangementCompletedEventHandler>(ref this.createArrangementCompleted, remaining, previous);
                 }
-                while ((object)createArrangementCompleted != (object)createArrangementCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -384,29 +384,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                CreateArrangementLACompletedEventHandler createArrangementLACompleted = this.ff;
-                CreateArrangementLACompletedEventHandler createArrangementLACompleted2;
+                CreateArrangementLACompletedEventHandler current = this.createArrangementLACompleted;
+                CreateArrangementLACompletedEventHandler previous;
                 do
                 {
-                    createArrangementLACompleted2 = createArrangementLACompleted;
-                    CreateArrangementLACompletedEventHandler value2 = (CreateArrangementLACompletedEventHandler)System.Delegate.Combine(createArrangementLACompleted2, value);
+                    previous = current;
+                    CreateArrangementLACompletedEventHandler combined = (CreateArrangementLACompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publishes only when no other thread changed this field since the snapshot.
-                    createArrangementLACompleted = System.Threading.Interlocked.CompareExchange<CreateArrangementLACompletedEventHandler>(ref this.ff, value2, createArrangementLACompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<CreateArrangementLACompletedEventHandler>(ref this.createArrangementLACompleted, combined, previous);
                 }
-                while ((object)createArrangementLACompleted != (object)createArrangementLACompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                CreateArrangementLACompletedEventHandler createArrangementLACompleted = this.ff;
-                CreateArrangementLACompletedEventHandler createArrangementLACompleted2;
+                CreateArrangementLACompletedEventHandler current = this.createArrangementLACompleted;
+                CreateArrangementLACompletedEventHandler previous;
                 do
                 {
-                    createArrangementLACompleted2 = createArrangementLACompleted;
+                    previous = current;
                     // Removing from an empty list, a null snapshot, returns null and ends at once.
-                    CreateArrangementLACompletedEventHandler value2 = (CreateArrangementLACompletedEventHandler)System.Delegate.Remove(createArrangementLACompleted2, value);
-                    createArrangementLACompleted = System.Threading.Interlocked.CompareExchange<CreateArrangementLACompletedEventHandler>(ref this.ff, value2, createArrangementLACompleted2);
+                    CreateArrangementLACompletedEventHandler remaining = (CreateArrangementLACompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateArrangementLACompletedEventHandler>(ref this.createArrangementLACompleted, remaining, previous);
                 }
-                while ((object)createArrangementLACompleted != (object)createArrangementLACompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -417,30 +417,30 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                CreateBillPrintImageCompletedEventHandler createBillPrintImageCompleted = this.fg;
-                CreateBillPrintImageCompletedEventHandler createBillPrintImageCompleted2;
+                CreateBillPrintImageCompletedEventHandler current = this.createBillPrintImageCompleted;
+                CreateBillPrintImageCompletedEventHandler previous;
                 do
                 {
-                    createBillPrintImageCompleted2 = createBillPrintImageCompleted;
-                    CreateBillPrintImageCompletedEventHandler value2 = (CreateBillPrintImageCompletedEventHandler)System.Delegate.Combine(createBillPrintImageCompleted2, value);
+                    previous = current;
+                    CreateBillPrintImageCompletedEventHandler combined = (CreateBillPrintImageCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Compare-and-swap on this event's own field only. The other events do not
                     // contend with it.
-                    createBillPrintImageCompleted = System.Threading.Interlocked.CompareExchange<CreateBillPrintImageCompletedEventHandler>(ref this.fg, value2, createBillPrintImageCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<CreateBillPrintImageCompletedEventHandler>(ref this.createBillPrintImageCompleted, combined, previous);
                 }
-                while ((object)createBillPrintImageCompleted != (object)createBillPrintImageCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                CreateBillPrintImageCompletedEventHandler createBillPrintImageCompleted = this.fg;
-                CreateBillPrintImageCompletedEventHandler createBillPrintImageCompleted2;
+                CreateBillPrintImageCompletedEventHandler current = this.createBillPrintImageCompleted;
+                CreateBillPrintImageCompletedEventHandler previous;
                 do
                 {
-                    createBillPrintImageCompleted2 = createBillPrintImageCompleted;
+                    previous = current;
                     // The last occurrence of value is removed. Earlier duplicates stay subscribed.
-                    CreateBillPrintImageCompletedEventHandler value2 = (CreateBillPrintImageCompletedEventHandler)System.Delegate.Remove(createBillPrintImageCompleted2, value);
-                    createBillPrintImageCompleted = System.Threading.Interlocked.CompareExchange<CreateBillPrintImageCompletedEventHandler>(ref this.fg, value2, createBillPrintImageCompleted2);
+                    CreateBillPrintImageCompletedEventHandler remaining = (CreateBillPrintImageCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CreateBillPrintImageCompletedEventHandler>(ref this.createBillPrintImageCompleted, remaining, previous);
                 }
-                while ((object)createBillPrintImageCompleted != (object)createBillPrintImageCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -451,30 +451,30 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                PDFToWEB951CompletedEventHandler pDFToWEB951Completed = this.fh;
-                PDFToWEB951CompletedEventHandler pDFToWEB951Completed2;
+                PDFToWEB951CompletedEventHandler current = this.pdfToWEB951Completed;
+                PDFToWEB951CompletedEventHandler previous;
                 do
                 {
-                    pDFToWEB951Completed2 = pDFToWEB951Completed;
-                    PDFToWEB951CompletedEventHandler value2 = (PDFToWEB951CompletedEventHandler)System.Delegate.Combine(pDFToWEB951Completed2, value);
+                    previous = current;
+                    PDFToWEB951CompletedEventHandler combined = (PDFToWEB951CompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A failed swap leaves the field untouched, and the loop recomputes from the
                     // returned value.
-                    pDFToWEB951Completed = System.Threading.Interlocked.CompareExchange<PDFToWEB951CompletedEventHandler>(ref this.fh, value2, pDFToWEB951Completed2);
+                    current = System.Threading.Interlocked.CompareExchange<PDFToWEB951CompletedEventHandler>(ref this.pdfToWEB951Completed, combined, previous);
                 }
-                while ((object)pDFToWEB951Completed != (object)pDFToWEB951Completed2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                PDFToWEB951CompletedEventHandler pDFToWEB951Completed = this.fh;
-                PDFToWEB951CompletedEventHandler pDFToWEB951Completed2;
+                PDFToWEB951CompletedEventHandler current = this.pdfToWEB951Completed;
+                PDFToWEB951CompletedEventHandler previous;
                 do
                 {
-                    pDFToWEB951Completed2 = pDFToWEB951Completed;
+                    previous = current;
                     // A handler that is not subscribed is ignored without error.
-                    PDFToWEB951CompletedEventHandler value2 = (PDFToWEB951CompletedEventHandler)System.Delegate.Remove(pDFToWEB951Completed2, value);
-                    pDFToWEB951Completed = System.Threading.Interlocked.CompareExchange<PDFToWEB951CompletedEventHandler>(ref this.fh, value2, pDFToWEB951Completed2);
+                    PDFToWEB951CompletedEventHandler remaining = (PDFToWEB951CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<PDFToWEB951CompletedEventHandler>(ref this.pdfToWEB951Completed, remaining, previous);
                 }
-                while ((object)pDFToWEB951Completed != (object)pDFToWEB951Completed2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -486,29 +486,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                RetrieveBillPrintImageCompletedEventHandler retrieveBillPrintImageCompleted = this.fi;
-                RetrieveBillPrintImageCompletedEventHandler retrieveBillPrintImageCompleted2;
+                RetrieveBillPrintImageCompletedEventHandler current = this.retrieveBillPrintImageCompleted;
+                RetrieveBillPrintImageCompletedEventHandler previous;
                 do
                 {
-                    retrieveBillPrintImageCompleted2 = retrieveBillPrintImageCompleted;
-                    RetrieveBillPrintImageCompletedEventHandler value2 = (RetrieveBillPrintImageCompletedEventHandler)System.Delegate.Combine(retrieveBillPrintImageCompleted2, value);
+                    previous = current;
+                    RetrieveBillPrintImageCompletedEventHandler combined = (RetrieveBillPrintImageCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Reference match with the snapshot means success. Otherwise the loop retries.
-                    retrieveBillPrintImageCompleted = System.Threading.Interlocked.CompareExchange<RetrieveBillPrintImageCompletedEventHandler>(ref this.fi, value2, retrieveBillPrintImageCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveBillPrintImageCompletedEventHandler>(ref this.retrieveBillPrintImageCompleted, combined, previous);
                 }
-                while ((object)retrieveBillPrintImageCompleted != (object)retrieveBillPrintImageCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                RetrieveBillPrintImageCompletedEventHandler retrieveBillPrintImageCompleted = this.fi;
-                RetrieveBillPrintImageCompletedEventHandler retrieveBillPrintImageCompleted2;
+                RetrieveBillPrintImageCompletedEventHandler current = this.retrieveBillPrintImageCompleted;
+                RetrieveBillPrintImageCompletedEventHandler previous;
                 do
                 {
-                    retrieveBillPrintImageCompleted2 = retrieveBillPrintImageCompleted;
+                    previous = current;
                     // The field becomes null once the final handler is removed.
-                    RetrieveBillPrintImageCompletedEventHandler value2 = (RetrieveBillPrintImageCompletedEventHandler)System.Delegate.Remove(retrieveBillPrintImageCompleted2, value);
-                    retrieveBillPrintImageCompleted = System.Threading.Interlocked.CompareExchange<RetrieveBillPrintImageCompletedEventHandler>(ref this.fi, value2, retrieveBillPrintImageCompleted2);
+                    RetrieveBillPrintImageCompletedEventHandler remaining = (RetrieveBillPrintImageCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetrieveBillPrintImageCompletedEventHandler>(ref this.retrieveBillPrintImageCompleted, remaining, previous);
                 }
-                while ((object)retrieveBillPrintImageCompleted != (object)retrieveBillPrintImageCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -519,29 +519,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                PDFToStringCompletedEventHandler pDFToStringCompleted = this.fj;
-                PDFToStringCompletedEventHandler pDFToStringCompleted2;
+                PDFToStringCompletedEventHandler current = this.pdfToStringCompleted;
+                PDFToStringCompletedEventHandler previous;
                 do
                 {
-                    pDFToStringCompleted2 = pDFToStringCompleted;
-                    PDFToStringCompletedEventHandler value2 = (PDFToStringCompletedEventHandler)System.Delegate.Combine(pDFToStringCompleted2, value);
+                    previous = current;
+                    PDFToStringCompletedEventHandler combined = (PDFToStringCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Combining with a null value returns the snapshot, so nothing changes.
-                    pDFToStringCompleted = System.Threading.Interlocked.CompareExchange<PDFToStringCompletedEventHandler>(ref this.fj, value2, pDFToStringCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<PDFToStringCompletedEventHandler>(ref this.pdfToStringCompleted, combined, previous);
                 }
-                while ((object)pDFToStringCompleted != (object)pDFToStringCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                PDFToStringCompletedEventHandler pDFToStringCompleted = this.fj;
-                PDFToStringCompletedEventHandler pDFToStringCompleted2;
+                PDFToStringCompletedEventHandler current = this.pdfToStringCompleted;
+                PDFToStringCompletedEventHandler previous;
                 do
                 {
-                    pDFToStringCompleted2 = pDFToStringCompleted;
+                    previous = current;
                     // Removes one copy, the latest, of a duplicated handler.
-                    PDFToStringCompletedEventHandler value2 = (PDFToStringCompletedEventHandler)System.Delegate.Remove(pDFToStringCompleted2, value);
-                    pDFToStringCompleted = System.Threading.Interlocked.CompareExchange<PDFToStringCompletedEventHandler>(ref this.fj, value2, pDFToStringCompleted2);
+                    PDFToStringCompletedEventHandler remaining = (PDFToStringCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<PDFToStringCompletedEventHandler>(ref this.pdfToStringCompleted, remaining, previous);
                 }
-                while ((object)pDFToStringCompleted != (object)pDFToStringCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -553,29 +553,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                RetreiveBillPrintImageV2CompletedEventHandler retreiveBillPrintImageV2Completed = this.fk;
-                RetreiveBillPrintImageV2CompletedEventHandler retreiveBillPrintImageV2Completed2;
+                RetreiveBillPrintImageV2CompletedEventHandler current = this.retreiveBillPrintImageV2Completed;
+                RetreiveBillPrintImageV2CompletedEventHandler previous;
                 do
                 {
-                    retreiveBillPrintImageV2Completed2 = retreiveBillPrintImageV2Completed;
-                    RetreiveBillPrintImageV2CompletedEventHandler value2 = (RetreiveBillPrintImageV2CompletedEventHandler)System.Delegate.Combine(retreiveBillPrintImageV2Completed2, value);
+                    previous = current;
+                    RetreiveBillPrintImageV2CompletedEventHandler combined = (RetreiveBillPrintImageV2CompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry until this thread's list is the one that was published.
-                    retreiveBillPrintImageV2Completed = System.Threading.Interlocked.CompareExchange<RetreiveBillPrintImageV2CompletedEventHandler>(ref this.fk, value2, retreiveBillPrintImageV2Completed2);
+                    current = System.Threading.Interlocked.CompareExchange<RetreiveBillPrintImageV2CompletedEventHandler>(ref this.retreiveBillPrintImageV2Completed, combined, previous);
                 }
-                while ((object)retreiveBillPrintImageV2Completed != (object)retreiveBillPrintImageV2Completed2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                RetreiveBillPrintImageV2CompletedEventHandler retreiveBillPrintImageV2Completed = this.fk;
-                RetreiveBillPrintImageV2CompletedEventHandler retreiveBillPrintImageV2Completed2;
+                RetreiveBillPrintImageV2CompletedEventHandler current = this.retreiveBillPrintImageV2Completed;
+                RetreiveBillPrintImageV2CompletedEventHandler previous;
                 do
                 {
-                    retreiveBillPrintImageV2Completed2 = retreiveBillPrintImageV2Completed;
+                    previous = current;
                     // Remove leaves the list as it was when value is absent.
-                    RetreiveBillPrintImageV2CompletedEventHandler value2 = (RetreiveBillPrintImageV2CompletedEventHandler)System.Delegate.Remove(retreiveBillPrintImageV2Completed2, value);
-                    retreiveBillPrintImageV2Completed = System.Threading.Interlocked.CompareExchange<RetreiveBillPrintImageV2CompletedEventHandler>(ref this.fk, value2, retreiveBillPrintImageV2Completed2);
+                    RetreiveBillPrintImageV2CompletedEventHandler remaining = (RetreiveBillPrintImageV2CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<RetreiveBillPrintImageV2CompletedEventHandler>(ref this.retreiveBillPrintImageV2Completed, remaining, previous);
                 }
-                while ((object)retreiveBillPrintImageV2Completed != (object)retreiveBillPrintImageV2Completed2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -586,30 +586,30 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                IsPaymentDisabledCompletedEventHandler isPaymentDisabledCompleted = this.fl;
-                IsPaymentDisabledCompletedEventHandler isPaymentDisabledCompleted2;
+                IsPaymentDisabledCompletedEventHandler current = this.isPaymentDisabledCompleted;
+                IsPaymentDisabledCompletedEventHandler previous;
                 do
                 {
-                    isPaymentDisabledCompleted2 = isPaymentDisabledCompleted;
-                    IsPaymentDisabledCompletedEventHandler value2 = (IsPaymentDisabledCompletedEventHandler)System.Delegate.Combine(isPaymentDisabledCompleted2, value);
+                    previous = current;
+                    IsPaymentDisabledCompletedEventHandler combined = (IsPaymentDisabledCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Two racing adds both survive, because the loser retries on the winner's
                     // list.
-                    isPaymentDisabledCompleted = System.Threading.Interlocked.CompareExchange<IsPaymentDisabledCompletedEventHandler>(ref this.fl, value2, isPaymentDisabledCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<IsPaymentDisabledCompletedEventHandler>(ref this.isPaymentDisabledCompleted, combined, previous);
                 }
-                while ((object)isPaymentDisabledCompleted != (object)isPaymentDisabledCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                IsPaymentDisabledCompletedEventHandler isPaymentDisabledCompleted = this.fl;
-                IsPaymentDisabledCompletedEventHandler isPaymentDisabledCompleted2;
+                IsPaymentDisabledCompletedEventHandler current = this.isPaymentDisabledCompleted;
+                IsPaymentDisabledCompletedEventHandler previous;
                 do
                 {
-                    isPaymentDisabledCompleted2 = isPaymentDisabledCompleted;
+                    previous = current;
                     // Removing the only handler leaves null in the field.
-                    IsPaymentDisabledCompletedEventHandler value2 = (IsPaymentDisabledCompletedEventHandler)System.Delegate.Remove(isPaymentDisabledCompleted2, value);
-                    isPaymentDisabledCompleted = System.Threading.Interlocked.CompareExchange<IsPaymentDisabledCompletedEventHandler>(ref this.fl, value2, isPaymentDisabledCompleted2);
+                    IsPaymentDisabledCompletedEventHandler remaining = (IsPaymentDisabledCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<IsPaymentDisabledCompletedEventHandler>(ref this.isPaymentDisabledCompleted, remaining, previous);
                 }
-                while ((object)isPaymentDisabledCompleted != (object)isPaymentDisabledCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -620,29 +620,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetDonationInfoCompletedEventHandler getDonationInfoCompleted = this.fm;
-                GetDonationInfoCompletedEventHandler getDonationInfoCompleted2;
+                GetDonationInfoCompletedEventHandler current = this.getDonationInfoCompleted;
+                GetDonationInfoCompletedEventHandler previous;
                 do
                 {
-                    getDonationInfoCompleted2 = getDonationInfoCompleted;
-                    GetDonationInfoCompletedEventHandler value2 = (GetDonationInfoCompletedEventHandler)System.Delegate.Combine(getDonationInfoCompleted2, value);
+                    previous = current;
+                    GetDonationInfoCompletedEventHandler combined = (GetDonationInfoCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Swap succeeds only against an unchanged field.
-                    getDonationInfoCompleted = System.Threading.Interlocked.CompareExchange<GetDonationInfoCompletedEventHandler>(ref this.fm, value2, getDonationInfoCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetDonationInfoCompletedEventHandler>(ref this.getDonationInfoCompleted, combined, previous);
                 }
-                while ((object)getDonationInfoCompleted != (object)getDonationInfoCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetDonationInfoCompletedEventHandler getDonationInfoCompleted = this.fm;
-                GetDonationInfoCompletedEventHandler getDonationInfoCompleted2;
+                GetDonationInfoCompletedEventHandler current = this.getDonationInfoCompleted;
+                GetDonationInfoCompletedEventHandler previous;
                 do
                 {
-                    getDonationInfoCompleted2 = getDonationInfoCompleted;
+                    previous = current;
                     // Null or unknown handlers leave the list unchanged.
-                    GetDonationInfoCompletedEventHandler value2 = (GetDonationInfoCompletedEventHandler)System.Delegate.Remove(getDonationInfoCompleted2, value);
-                    getDonationInfoCompleted = System.Threading.Interlocked.CompareExchange<GetDonationInfoCompletedEventHandler>(ref this.fm, value2, getDonationInfoCompleted2);
+                    GetDonationInfoCompletedEventHandler remaining = (GetDonationInfoCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetDonationInfoCompletedEventHandler>(ref this.getDonationInfoCompleted, remaining, previous);
                 }
-                while ((object)getDonationInfoCompleted != (object)getDonationInfoCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -653,29 +653,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetAllTransCodesDescCompletedEventHandler getAllTransCodesDescCompleted = this.fn;
-                GetAllTransCodesDescCompletedEventHandler getAllTransCodesDescCompleted2;
+                GetAllTransCodesDescCompletedEventHandler current = this.getAllTransCodesDescCompleted;
+                GetAllTransCodesDescCompletedEventHandler previous;
                 do
                 {
-                    getAllTransCodesDescCompleted2 = getAllTransCodesDescCompleted;
-                    GetAllTransCodesDescCompletedEventHandler value2 = (GetAllTransCodesDescCompletedEventHandler)System.Delegate.Combine(getAllTransCodesDescCompleted2, value);
+                    previous = current;
+                    GetAllTransCodesDescCompletedEventHandler combined = (GetAllTransCodesDescCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The returned prior value feeds the next pass if the swap failed.
-                    getAllTransCodesDescCompleted = System.Threading.Interlocked.CompareExchange<GetAllTransCodesDescCompletedEventHandler>(ref this.fn, value2, getAllTransCodesDescCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllTransCodesDescCompletedEventHandler>(ref this.getAllTransCodesDescCompleted, combined, previous);
                 }
-                while ((object)getAllTransCodesDescCompleted != (object)getAllTransCodesDescCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetAllTransCodesDescCompletedEventHandler getAllTransCodesDescCompleted = this.fn;
-                GetAllTransCodesDescCompletedEventHandler getAllTransCodesDescCompleted2;
+                GetAllTransCodesDescCompletedEventHandler current = this.getAllTransCodesDescCompleted;
+                GetAllTransCodesDescCompletedEventHandler previous;
                 do
                 {
-                    getAllTransCodesDescCompleted2 = getAllTransCodesDescCompleted;
+                    previous = current;
                     // Only the last matching entry in the invocation list is removed.
-                    GetAllTransCodesDescCompletedEventHandler value2 = (GetAllTransCodesDescCompletedEventHandler)System.Delegate.Remove(getAllTransCodesDescCompleted2, value);
-                    getAllTransCodesDescCompleted = System.Threading.Interlocked.CompareExchange<GetAllTransCodesDescCompletedEventHandler>(ref this.fn, value2, getAllTransCodesDescCompleted2);
+                    GetAllTransCodesDescCompletedEventHandler remaining = (GetAllTransCodesDescCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllTransCodesDescCompletedEventHandler>(ref this.getAllTransCodesDescCompleted, remaining, previous);
                 }
-                while ((object)getAllTransCodesDescCompleted != (object)getAllTransCodesDescCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -686,29 +686,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetARTypesCompletedEventHandler getARTypesCompleted = this.fo;
-                GetARTypesCompletedEventHandler getARTypesCompleted2;
+                GetARTypesCompletedEventHandler current = this.getARTypesCompleted;
+                GetARTypesCompletedEventHandler previous;
                 do
                 {
-                    getARTypesCompleted2 = getARTypesCompleted;
-                    GetARTypesCompletedEventHandler value2 = (GetARTypesCompletedEventHandler)System.Delegate.Combine(getARTypesCompleted2, value);
+                    previous = current;
+                    GetARTypesCompletedEventHandler combined = (GetARTypesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A successful swap is detected by reference equality with the snapshot.
-                    getARTypesCompleted = System.Threading.Interlocked.CompareExchange<GetARTypesCompletedEventHandler>(ref this.fo, value2, getARTypesCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetARTypesCompletedEventHandler>(ref this.getARTypesCompleted, combined, previous);
                 }
-                while ((object)getARTypesCompleted != (object)getARTypesCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetARTypesCompletedEventHandler getARTypesCompleted = this.fo;
-                GetARTypesCompletedEventHandler getARTypesCompleted2;
+                GetARTypesCompletedEventHandler current = this.getARTypesCompleted;
+                GetARTypesCompletedEventHandler previous;
                 do
                 {
-                    getARTypesCompleted2 = getARTypesCompleted;
+                    previous = current;
                     // An emptied list becomes null.
-                    GetARTypesCompletedEventHandler value2 = (GetARTypesCompletedEventHandler)System.Delegate.Remove(getARTypesCompleted2, value);
-                    getARTypesCompleted = System.Threading.Interlocked.CompareExchange<GetARTypesCompletedEventHandler>(ref this.fo, value2, getARTypesCompleted2);
+                    GetARTypesCompletedEventHandler remaining = (GetARTypesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetARTypesCompletedEventHandler>(ref this.getARTypesCompleted, remaining, previous);
                 }
-                while ((object)getARTypesCompleted != (object)getARTypesCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -719,29 +719,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetParamedicFeeInLastBillCompletedEventHandler getParamedicFeeInLastBillCompleted = this.fp;
-                GetParamedicFeeInLastBillCompletedEventHandler getParamedicFeeInLastBillCompleted2;
+                GetParamedicFeeInLastBillCompletedEventHandler current = this.getParamedicFeeInLastBillCompleted;
+                GetParamedicFeeInLastBillCompletedEventHandler previous;
                 do
                 {
-                    getParamedicFeeInLastBillCompleted2 = getParamedicFeeInLastBillCompleted;
-                    GetParamedicFeeInLastBillCompletedEventHandler value2 = (GetParamedicFeeInLastBillCompletedEventHandler)System.Delegate.Combine(getParamedicFeeInLastBillCompleted2, value);
+                    previous = current;
+                    GetParamedicFeeInLastBillCompletedEventHandler combined = (GetParamedicFeeInLastBillCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Duplicate handlers are kept. Each copy fires on completion.
-                    getParamedicFeeInLastBillCompleted = System.Threading.Interlocked.CompareExchange<GetParamedicFeeInLastBillCompletedEventHandler>(ref this.fp, value2, getParamedicFeeInLastBillCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetParamedicFeeInLastBillCompletedEventHandler>(ref this.getParamedicFeeInLastBillCompleted, combined, previous);
                 }
-                while ((object)getParamedicFeeInLastBillCompleted != (object)getParamedicFeeInLastBillCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetParamedicFeeInLastBillCompletedEventHandler getParamedicFeeInLastBillCompleted = this.fp;
-                GetParamedicFeeInLastBillCompletedEventHandler getParamedicFeeInLastBillCompleted2;
+                GetParamedicFeeInLastBillCompletedEventHandler current = this.getParamedicFeeInLastBillCompleted;
+                GetParamedicFeeInLastBillCompletedEventHandler previous;
                 do
                 {
-                    getParamedicFeeInLastBillCompleted2 = getParamedicFeeInLastBillCompleted;
+                    previous = current;
                     // Removal of an absent handler is a no-op.
-                    GetParamedicFeeInLastBillCompletedEventHandler value2 = (GetParamedicFeeInLastBillCompletedEventHandler)System.Delegate.Remove(getParamedicFeeInLastBillCompleted2, value);
-                    getParamedicFeeInLastBillCompleted = System.Threading.Interlocked.CompareExchange<GetParamedicFeeInLastBillCompletedEventHandler>(ref this.fp, value2, getParamedicFeeInLastBillCompleted2);
+                    GetParamedicFeeInLastBillCompletedEventHandler remaining = (GetParamedicFeeInLastBillCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetParamedicFeeInLastBillCompletedEventHandler>(ref this.getParamedicFeeInLastBillCompleted, remaining, previous);
                 }
-                while ((object)getParamedicFeeInLastBillCompleted != (object)getParamedicFeeInLastBillCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -753,29 +753,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                CollectParamedicFeeCompletedEventHandler collectParamedicFeeCompleted = this.fq;
-                CollectParamedicFeeCompletedEventHandler collectParamedicFeeCompleted2;
+                CollectParamedicFeeCompletedEventHandler current = this.collectParamedicFeeCompleted;
+                CollectParamedicFeeCompletedEventHandler previous;
                 do
                 {
-                    collectParamedicFeeCompleted2 = collectParamedicFeeCompleted;
-                    CollectParamedicFeeCompletedEventHandler value2 = (CollectParamedicFeeCompletedEventHandler)System.Delegate.Combine(collectParamedicFeeCompleted2, value);
+                    previous = current;
+                    CollectParamedicFeeCompletedEventHandler combined = (CollectParamedicFeeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retries if another thread changed this event's list in between.
-                    collectParamedicFeeCompleted = System.Threading.Interlocked.CompareExchange<CollectParamedicFeeCompletedEventHandler>(ref this.fq, value2, collectParamedicFeeCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<CollectParamedicFeeCompletedEventHandler>(ref this.collectParamedicFeeCompleted, combined, previous);
                 }
-                while ((object)collectParamedicFeeCompleted != (object)collectParamedicFeeCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                CollectParamedicFeeCompletedEventHandler collectParamedicFeeCompleted = this.fq;
-                CollectParamedicFeeCompletedEventHandler collectParamedicFeeCompleted2;
+                CollectParamedicFeeCompletedEventHandler current = this.collectParamedicFeeCompleted;
+                CollectParamedicFeeCompletedEventHandler previous;
                 do
                 {
-                    collectParamedicFeeCompleted2 = collectParamedicFeeCompleted;
+                    previous = current;
                     // One copy of a duplicated handler is removed per call.
-                    CollectParamedicFeeCompletedEventHandler value2 = (CollectParamedicFeeCompletedEventHandler)System.Delegate.Remove(collectParamedicFeeCompleted2, value);
-                    collectParamedicFeeCompleted = System.Threading.Interlocked.CompareExchange<CollectParamedicFeeCompletedEventHandler>(ref this.fq, value2, collectParamedicFeeCompleted2);
+                    CollectParamedicFeeCompletedEventHandler remaining = (CollectParamedicFeeCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CollectParamedicFeeCompletedEventHandler>(ref this.collectParamedicFeeCompleted, remaining, previous);
                 }
-                while ((object)collectParamedicFeeCompleted != (object)collectParamedicFeeCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -786,29 +786,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetSys001InfoCompletedEventHandler getSys001InfoCompleted = this.fr;
-                GetSys001InfoCompletedEventHandler getSys001InfoCompleted2;
+                GetSys001InfoCompletedEventHandler current = this.getSys001InfoCompleted;
+                GetSys001InfoCompletedEventHandler previous;
                 do
                 {
-                    getSys001InfoCompleted2 = getSys001InfoCompleted;
-                    GetSys001InfoCompletedEventHandler value2 = (GetSys001InfoCompletedEventHandler)System.Delegate.Combine(getSys001InfoCompleted2, value);
+                    previous = current;
+                    GetSys001InfoCompletedEventHandler combined = (GetSys001InfoCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publishes the combined list only against an unchanged field.
-                    getSys001InfoCompleted = System.Threading.Interlocked.CompareExchange<GetSys001InfoCompletedEventHandler>(ref this.fr, value2, getSys001InfoCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetSys001InfoCompletedEventHandler>(ref this.getSys001InfoCompleted, combined, previous);
                 }
-                while ((object)getSys001InfoCompleted != (object)getSys001InfoCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetSys001InfoCompletedEventHandler getSys001InfoCompleted = this.fr;
-                GetSys001InfoCompletedEventHandler getSys001InfoCompleted2;
+                GetSys001InfoCompletedEventHandler current = this.getSys001InfoCompleted;
+                GetSys001InfoCompletedEventHandler previous;
                 do
                 {
-                    getSys001InfoCompleted2 = getSys001InfoCompleted;
+                    previous = current;
                     // Null value or an empty list leaves the field as it is.
-                    GetSys001InfoCompletedEventHandler value2 = (GetSys001InfoCompletedEventHandler)System.Delegate.Remove(getSys001InfoCompleted2, value);
-                    getSys001InfoCompleted = System.Threading.Interlocked.CompareExchange<GetSys001InfoCompletedEventHandler>(ref this.fr, value2, getSys001InfoCompleted2);
+                    GetSys001InfoCompletedEventHandler remaining = (GetSys001InfoCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetSys001InfoCompletedEventHandler>(ref this.getSys001InfoCompleted, remaining, previous);
                 }
-                while ((object)getSys001InfoCompleted != (object)getSys001InfoCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -819,29 +819,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetPaymentTypesCompletedEventHandler getPaymentTypesCompleted = this.fs;
-                GetPaymentTypesCompletedEventHandler getPaymentTypesCompleted2;
+                GetPaymentTypesCompletedEventHandler current = this.getPaymentTypesCompleted;
+                GetPaymentTypesCompletedEventHandler previous;
                 do
                 {
-                    getPaymentTypesCompleted2 = getPaymentTypesCompleted;
-                    GetPaymentTypesCompletedEventHandler value2 = (GetPaymentTypesCompletedEventHandler)System.Delegate.Combine(getPaymentTypesCompleted2, value);
+                    previous = current;
+                    GetPaymentTypesCompletedEventHandler combined = (GetPaymentTypesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // On a lost race the loop rebuilds from the list the other thread published.
-                    getPaymentTypesCompleted = System.Threading.Interlocked.CompareExchange<GetPaymentTypesCompletedEventHandler>(ref this.fs, value2, getPaymentTypesCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetPaymentTypesCompletedEventHandler>(ref this.getPaymentTypesCompleted, combined, previous);
                 }
-                while ((object)getPaymentTypesCompleted != (object)getPaymentTypesCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetPaymentTypesCompletedEventHandler getPaymentTypesCompleted = this.fs;
-                GetPaymentTypesCompletedEventHandler getPaymentTypesCompleted2;
+                GetPaymentTypesCompletedEventHandler current = this.getPaymentTypesCompleted;
+                GetPaymentTypesCompletedEventHandler previous;
                 do
                 {
-                    getPaymentTypesCompleted2 = getPaymentTypesCompleted;
+                    previous = current;
                     // Last occurrence removed. The field becomes null when nothing is left.
-                    GetPaymentTypesCompletedEventHandler value2 = (GetPaymentTypesCompletedEventHandler)System.Delegate.Remove(getPaymentTypesCompleted2, value);
-                    getPaymentTypesCompleted = System.Threading.Interlocked.CompareExchange<GetPaymentTypesCompletedEventHandler>(ref this.fs, value2, getPaymentTypesCompleted2);
+                    GetPaymentTypesCompletedEventHandler remaining = (GetPaymentTypesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetPaymentTypesCompletedEventHandler>(ref this.getPaymentTypesCompleted, remaining, previous);
                 }
-                while ((object)getPaymentTypesCompleted != (object)getPaymentTypesCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -852,29 +852,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetPaymentRestrictionInfoCompletedEventHandler getPaymentRestrictionInfoCompleted = this.ft;
-                GetPaymentRestrictionInfoCompletedEventHandler getPaymentRestrictionInfoCompleted2;
+                GetPaymentRestrictionInfoCompletedEventHandler current = this.getPaymentRestrictionInfoCompleted;
+                GetPaymentRestrictionInfoCompletedEventHandler previous;
                 do
                 {
-                    getPaymentRestrictionInfoCompleted2 = getPaymentRestrictionInfoCompleted;
-                    GetPaymentRestrictionInfoCompletedEventHandler value2 = (GetPaymentRestrictionInfoCompletedEventHandler)System.Delegate.Combine(getPaymentRestrictionInfoCompleted2, value);
+                    previous = current;
+                    GetPaymentRestrictionInfoCompletedEventHandler combined = (GetPaymentRestrictionInfoCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Reference equality with the snapshot marks a successful publish.
-                    getPaymentRestrictionInfoCompleted = System.Threading.Interlocked.CompareExchange<GetPaymentRestrictionInfoCompletedEventHandler>(ref this.ft, value2, getPaymentRestrictionInfoCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetPaymentRestrictionInfoCompletedEventHandler>(ref this.getPaymentRestrictionInfoCompleted, combined, previous);
                 }
-                while ((object)getPaymentRestrictionInfoCompleted != (object)getPaymentRestrictionInfoCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetPaymentRestrictionInfoCompletedEventHandler getPaymentRestrictionInfoCompleted = this.ft;
-                GetPaymentRestrictionInfoCompletedEventHandler getPaymentRestrictionInfoCompleted2;
+                GetPaymentRestrictionInfoCompletedEventHandler current = this.getPaymentRestrictionInfoCompleted;
+                GetPaymentRestrictionInfoCompletedEventHandler previous;
                 do
                 {
-                    getPaymentRestrictionInfoCompleted2 = getPaymentRestrictionInfoCompleted;
+                    previous = current;
                     // Unknown handlers are ignored.
-                    GetPaymentRestrictionInfoCompletedEventHandler value2 = (GetPaymentRestrictionInfoCompletedEventHandler)System.Delegate.Remove(getPaymentRestrictionInfoCompleted2, value);
-                    getPaymentRestrictionInfoCompleted = System.Threading.Interlocked.CompareExchange<GetPaymentRestrictionInfoCompletedEventHandler>(ref this.ft, value2, getPaymentRestrictionInfoCompleted2);
+                    GetPaymentRestrictionInfoCompletedEventHandler remaining = (GetPaymentRestrictionInfoCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetPaymentRestrictionInfoCompletedEventHandler>(ref this.getPaymentRestrictionInfoCompleted, remaining, previous);
                 }
-                while ((object)getPaymentRestrictionInfoCompleted != (object)getPaymentRestrictionInfoCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -886,29 +886,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetPaymentTypesRestrictonCompletedEventHandler getPaymentTypesRestrictonCompleted = this.fu;
-                GetPaymentTypesRestrictonCompletedEventHandler getPaymentTypesRestrictonCompleted2;
+                GetPaymentTypesRestrictonCompletedEventHandler current = this.getPaymentTypesRestrictonCompleted;
+                GetPaymentTypesRestrictonCompletedEventHandler previous;
                 do
                 {
-                    getPaymentTypesRestrictonCompleted2 = getPaymentTypesRestrictonCompleted;
-                    GetPaymentTypesRestrictonCompletedEventHandler value2 = (GetPaymentTypesRestrictonCompletedEventHandler)System.Delegate.Combine(getPaymentTypesRestrictonCompleted2, value);
+                    previous = current;
+                    GetPaymentTypesRestrictonCompletedEventHandler combined = (GetPaymentTypesRestrictonCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Each pass combines against the freshest value seen.
-                    getPaymentTypesRestrictonCompleted = System.Threading.Interlocked.CompareExchange<GetPaymentTypesRestrictonCompletedEventHandler>(ref this.fu, value2, getPaymentTypesRestrictonCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetPaymentTypesRestrictonCompletedEventHandler>(ref this.getPaymentTypesRestrictonCompleted, combined, previous);
                 }
-                while ((object)getPaymentTypesRestrictonCompleted != (object)getPaymentTypesRestrictonCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetPaymentTypesRestrictonCompletedEventHandler getPaymentTypesRestrictonCompleted = this.fu;
-                GetPaymentTypesRestrictonCompletedEventHandler getPaymentTypesRestrictonCompleted2;
+                GetPaymentTypesRestrictonCompletedEventHandler current = this.getPaymentTypesRestrictonCompleted;
+                GetPaymentTypesRestrictonCompletedEventHandler previous;
                 do
                 {
-                    getPaymentTypesRestrictonCompleted2 = getPaymentTypesRestrictonCompleted;
+                    previous = current;
                     // Removes one occurrence at most.
-                    GetPaymentTypesRestrictonCompletedEventHandler value2 = (GetPaymentTypesRestrictonCompletedEventHandler)System.Delegate.Remove(getPaymentTypesRestrictonCompleted2, value);
-                    getPaymentTypesRestrictonCompleted = System.Threading.Interlocked.CompareExchange<GetPaymentTypesRestrictonCompletedEventHandler>(ref this.fu, value2, getPaymentTypesRestrictonCompleted2);
+                    GetPaymentTypesRestrictonCompletedEventHandler remaining = (GetPaymentTypesRestrictonCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetPaymentTypesRestrictonCompletedEventHandler>(ref this.getPaymentTypesRestrictonCompleted, remaining, previous);
                 }
-                while ((object)getPaymentTypesRestrictonCompleted != (object)getPaymentTypesRestrictonCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -919,29 +919,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetAccountStatusCompletedEventHandler getAccountStatusCompleted = this.fv;
-                GetAccountStatusCompletedEventHandler getAccountStatusCompleted2;
+                GetAccountStatusCompletedEventHandler current = this.getAccountStatusCompleted;
+                GetAccountStatusCompletedEventHandler previous;
                 do
                 {
-                    getAccountStatusCompleted2 = getAccountStatusCompleted;
-                    GetAccountStatusCompletedEventHandler value2 = (GetAccountStatusCompletedEventHandler)System.Delegate.Combine(getAccountStatusCompleted2, value);
+                    previous = current;
+                    GetAccountStatusCompletedEventHandler combined = (GetAccountStatusCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A failed swap writes nothing, so no partial list is ever visible.
-                    getAccountStatusCompleted = System.Threading.Interlocked.CompareExchange<GetAccountStatusCompletedEventHandler>(ref this.fv, value2, getAccountStatusCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetAccountStatusCompletedEventHandler>(ref this.getAccountStatusCompleted, combined, previous);
                 }
-                while ((object)getAccountStatusCompleted != (object)getAccountStatusCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetAccountStatusCompletedEventHandler getAccountStatusCompleted = this.fv;
-                GetAccountStatusCompletedEventHandler getAccountStatusCompleted2;
+                GetAccountStatusCompletedEventHandler current = this.getAccountStatusCompleted;
+                GetAccountStatusCompletedEventHandler previous;
                 do
                 {
-                    getAccountStatusCompleted2 = getAccountStatusCompleted;
+                    previous = current;
                     // Removing the sole handler leaves null.
-                    GetAccountStatusCompletedEventHandler value2 = (GetAccountStatusCompletedEventHandler)System.Delegate.Remove(getAccountStatusCompleted2, value);
-                    getAccountStatusCompleted = System.Threading.Interlocked.CompareExchange<GetAccountStatusCompletedEventHandler>(ref this.fv, value2, getAccountStatusCompleted2);
+                    GetAccountStatusCompletedEventHandler remaining = (GetAccountStatusCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetAccountStatusCompletedEventHandler>(ref this.getAccountStatusCompleted, remaining, previous);
                 }
-                while ((object)getAccountStatusCompleted != (object)getAccountStatusCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -953,29 +953,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetAllAccountStatusCompletedEventHandler getAllAccountStatusCompleted = this.fw;
-                GetAllAccountStatusCompletedEventHandler getAllAccountStatusCompleted2;
+                GetAllAccountStatusCompletedEventHandler current = this.getAllAccountStatusCompleted;
+                GetAllAccountStatusCompletedEventHandler previous;
                 do
                 {
-                    getAllAccountStatusCompleted2 = getAllAccountStatusCompleted;
-                    GetAllAccountStatusCompletedEventHandler value2 = (GetAllAccountStatusCompletedEventHandler)System.Delegate.Combine(getAllAccountStatusCompleted2, value);
+                    previous = current;
+                    GetAllAccountStatusCompletedEventHandler combined = (GetAllAccountStatusCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry until the published list includes this add.
-                    getAllAccountStatusCompleted = System.Threading.Interlocked.CompareExchange<GetAllAccountStatusCompletedEventHandler>(ref this.fw, value2, getAllAccountStatusCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllAccountStatusCompletedEventHandler>(ref this.getAllAccountStatusCompleted, combined, previous);
                 }
-                while ((object)getAllAccountStatusCompleted != (object)getAllAccountStatusCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetAllAccountStatusCompletedEventHandler getAllAccountStatusCompleted = this.fw;
-                GetAllAccountStatusCompletedEventHandler getAllAccountStatusCompleted2;
+                GetAllAccountStatusCompletedEventHandler current = this.getAllAccountStatusCompleted;
+                GetAllAccountStatusCompletedEventHandler previous;
                 do
                 {
-                    getAllAccountStatusCompleted2 = getAllAccountStatusCompleted;
+                    previous = current;
                     // Absent or null value returns the same list.
-                    GetAllAccountStatusCompletedEventHandler value2 = (GetAllAccountStatusCompletedEventHandler)System.Delegate.Remove(getAllAccountStatusCompleted2, value);
-                    getAllAccountStatusCompleted = System.Threading.Interlocked.CompareExchange<GetAllAccountStatusCompletedEventHandler>(ref this.fw, value2, getAllAccountStatusCompleted2);
+                    GetAllAccountStatusCompletedEventHandler remaining = (GetAllAccountStatusCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetAllAccountStatusCompletedEventHandler>(ref this.getAllAccountStatusCompleted, remaining, previous);
                 }
-                while ((object)getAllAccountStatusCompleted != (object)getAllAccountStatusCompleted2);
+                while ((object)current != (object)previous);
             }
         }
         
@@ -986,29 +986,29 @@ namespace Advanced.WebService.Director.CISWS {
         {
             add
             {
-                GetCounterCompletedEventHandler getCounterCompleted = this.fx;
-                GetCounterCompletedEventHandler getCounterCompleted2;
+                GetCounterCompletedEventHandler current = this.getCounterCompleted;
+                GetCounterCompletedEventHandler previous;
                 do
                 {
-                    getCounterCompleted2 = getCounterCompleted;
-                    GetCounterCompletedEventHandler value2 = (GetCounterCompletedEventHandler)System.Delegate.Combine(getCounterCompleted2, value);
+                    previous = current;
+                    GetCounterCompletedEventHandler combined = (GetCounterCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The swap succeeds only if the field is unchanged since the snapshot.
-                    getCounterCompleted = System.Threading.Interlocked.CompareExchange<GetCounterCompletedEventHandler>(ref this.fx, value2, getCounterCompleted2);
+                    current = System.Threading.Interlocked.CompareExchange<GetCounterCompletedEventHandler>(ref this.getCounterCompleted, combined, previous);
                 }
-                while ((object)getCounterCompleted != (object)getCounterCompleted2);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetCounterCompletedEventHandler getCounterCompleted = this.fx;
-                GetCounterCompletedEventHandler getCounterCompleted2;
+                GetCounterCompletedEventHandler current = this.getCounterCompleted;
+                GetCounterCompletedEventHandler previous;
                 do
                 {
-                    getCounterCompleted2 = getCounterCompleted;
+                    previous = current;
                     // The latest copy of value is removed. Other subscribers are unaffected.
-                    GetCounterCompletedEventHandler value2 = (GetCounterCompletedEventHandler)System.Delegate.Remove(getCounterCompleted2, value);
-                    getCounterCompleted = System.Threading.Interlocked.CompareExchange<GetCounterCompletedEventHandler>(ref this.fx, value2, getCounterCompleted2);
+                    GetCounterCompletedEventHandler remaining = (GetCounterCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetCounterCompletedEventHandler>(ref this.getCounterCompleted, remaining, previous);
                 }
-                while ((object)getCounterCompleted != (object)getCounterCompleted2);
+                while ((object)current != (object)previous);
             }
         }
     }

@@ -8,57 +8,57 @@ namespace Advanced.WebService.Director.CISWS
 	using System.Xml.Serialization;
  
 	public partial class CISInfinity : System.Web.Services.Protocols.SoapHttpClientProtocol {
-    private UpdateCollectionStatusCompletedEventHandler bz;
+    private UpdateCollectionStatusCompletedEventHandler updateCollectionStatusCompleted;
     
-    private TestAccountTypeCompletedEventHandler ca;
+    private TestAccountTypeCompletedEventHandler testAccountTypeCompleted;
     
-    private GetAllCollectionStatusesCompletedEventHandler cb;
+    private GetAllCollectionStatusesCompletedEventHandler getAllCollectionStatusesCompleted;
     
-    private GetAccountCollectionStatusCompletedEventHandler cc;
+    private GetAccountCollectionStatusCompletedEventHandler getAccountCollectionStatusCompleted;
     
-    private IsValidKeyCompletedEventHandler cd;
+    private IsValidKeyCompletedEventHandler isValidKeyCompleted;
     
-    private GetIntegrationValueCompletedEventHandler ce;
+    private GetIntegrationValueCompletedEventHandler getIntegrationValueCompleted;
     
-    private GetActiveAddressCompletedEventHandler cf;
+    private GetActiveAddressCompletedEventHandler getActiveAddressCompleted;
     
-    private GetCustomerAccountBillDataCompletedEventHandler cg;
+    private GetCustomerAccountBillDataCompletedEventHandler getCustomerAccountBillDataCompleted;
     
-    private GetCustomerAccountBillData2CompletedEventHandler ch;
+    private GetCustomerAccountBillData2CompletedEventHandler getCustomerAccountBillData2Completed;
     
-    private GetCustomerCreditPointsCompletedEventHandler ci;
+    private GetCustomerCreditPointsCompletedEventHandler getCustomerCreditPointsCompleted;
     
-    private GenerateServiceOrderCompletedEventHandler cj;
+    private GenerateServiceOrderCompletedEventHandler generateServiceOrderCompleted;
     
-    private GenerateServiceOrder2CompletedEventHandler ck;
+    private GenerateServiceOrder2CompletedEventHandler generateServiceOrder2Completed;
     
-    private GetAllServiceOrderTypesCompletedEventHandler cl;
+    private GetAllServiceOrderTypesCompletedEventHandler getAllServiceOrderTypesCompleted;
     
-    private GetAllDepartmentsCompletedEventHandler cm;
+    private GetAllDepartmentsCompletedEventHandler getAllDepartmentsCompleted;
     
-    private GetAllTransactionsCompletedEventHandler cn;
+    private GetAllTransactionsCompletedEventHandler getAllTransactionsCompleted;
     
-    private GetAllExternalActionsCompletedEventHandler co;
+    private GetAllExternalActionsCompletedEventHandler getAllExternalActionsCompleted;
     
-    private GenerateActionCompletedEventHandler cp;
+    private GenerateActionCompletedEventHandler generateActionCompleted;
     
-    private ImportActionCompletedEventHandler cq;
+    private ImportActionCompletedEventHandler importActionCompleted;
     
-    private GetCustAcctNumByLegacyNumCompletedEventHandler cr;
+    private GetCustAcctNumByLegacyNumCompletedEventHandler getCustAcctNumByLegacyNumCompleted;
     
-    private GetEBillGraceDaysCompletedEventHandler cs;
+    private GetEBillGraceDaysCompletedEventHandler getEBillGraceDaysCompleted;
     
-    private GetEBillAvailableDaysCompletedEventHandler ct;
+    private GetEBillAvailableDaysCompletedEventHandler getEBillAvailableDaysCompleted;
     
-    private AesEncryptCompletedEventHandler cu;
+    private AesEncryptCompletedEventHandler aesEncryptCompleted;
     
-    private GetHolidayDatesCompletedEventHandler cv;
+    private GetHolidayDatesCompletedEventHandler getHolidayDatesCompleted;
     
-    private GetDaysMovingNotAllowedCompletedEventHandler cw;
+    private GetDaysMovingNotAllowedCompletedEventHandler getDaysMovingNotAllowedCompleted;
     
-    private GetActiveAccountsByCustomerNumberCompletedEventHandler cx;
+    private GetActiveAccountsByCustomerNumberCompletedEventHandler getActiveAccountsByCustomerNumberCompleted;
     
-    private GetAccountTypeCompletedEventHandler cy;
+    private GetAccountTypeCompletedEventHandler getAccountTypeCompleted;
     
     /// <summary>
     /// Every completion event keeps its own backing field and routes add and remove through the
@@ -66,133 +66,133 @@ namespace Advanced.WebService.Director.CISWS
     /// each event.
     /// </summary>
     public event UpdateCollectionStatusCompletedEventHandler UpdateCollectionStatusCompleted {
-        add { AttachHandler(ref bz, value); }
-        remove { DetachHandler(ref bz, value); }
+        add { AttachHandler(ref updateCollectionStatusCompleted, value); }
+        remove { DetachHandler(ref updateCollectionStatusCompleted, value); }
     }
     
     public event TestAccountTypeCompletedEventHandler TestAccountTypeCompleted {
-        add { AttachHandler(ref ca, value); }
-        remove { DetachHandler(ref ca, value); }
+        add { AttachHandler(ref testAccountTypeCompleted, value); }
+        remove { DetachHandler(ref testAccountTypeCompleted, value); }
     }
     
     public event GetAllCollectionStatusesCompletedEventHandler GetAllCollectionStatusesCompleted {
-        add { AttachHandler(ref cb, value); }
-        remove { DetachHandler(ref cb, value); }
+        add { AttachHandler(ref getAllCollectionStatusesCompleted, value); }
+        remove { DetachHandler(ref getAllCollectionStatusesCompleted, value); }
     }
     
     public event GetAccountCollectionStatusCompletedEventHandler GetAccountCollectionStatusCompleted {
-        add { AttachHandler(ref cc, value); }
-        remove { DetachHandler(ref cc, value); }
+        add { AttachHandler(ref getAccountCollectionStatusCompleted, value); }
+        remove { DetachHandler(ref getAccountCollectionStatusCompleted, value); }
     }
     
     public event IsValidKeyCompletedEventHandler IsValidKeyCompleted {
-        add { AttachHandler(ref cd, value); }
-        remove { DetachHandler(ref cd, value); }
+        add { AttachHandler(ref isValidKeyCompleted, value); }
+        remove { DetachHandler(ref isValidKeyCompleted, value); }
     }
     
     public event GetIntegrationValueCompletedEventHandler GetIntegrationValueCompleted {
-        add { AttachHandler(ref ce, value); }
-        remove { DetachHandler(ref ce, value); }
+        add { AttachHandler(ref getIntegrationValueCompleted, value); }
+        remove { DetachHandler(ref getIntegrationValueCompleted, value); }
     }
     
     public event GetActiveAddressCompletedEventHandler GetActiveAddressCompleted {
-        add { AttachHandler(ref cf, value); }
-        remove { DetachHandler(ref cf, value); }
+        add { AttachHandler(ref getActiveAddressCompleted, value); }
+        remove { DetachHandler(ref getActiveAddressCompleted, value); }
     }
     
     public event GetCustomerAccountBillDataCompletedEventHandler GetCustomerAccountBillDataCompleted {
-        add { AttachHandler(ref cg, value); }
-        remove { DetachHandler(ref cg, value); }
+        add { AttachHandler(ref getCustomerAccountBillDataCompleted, value); }
+        remove { DetachHandler(ref getCustomerAccountBillDataCompleted, value); }
     }
     
     public event GetCustomerAccountBillData2CompletedEventHandler GetCustomerAccountBillData2Completed {
-        add { AttachHandler(ref ch, value); }
-        remove { DetachHandler(ref ch, value); }
+        add { AttachHandler(ref getCustomerAccountBillData2Completed, value); }
+        remove { DetachHandler(ref getCustomerAccountBillData2Completed, value); }
     }
     
     public event GetCustomerCreditPointsCompletedEventHandler GetCustomerCreditPointsCompleted {
-        add { AttachHandler(ref ci, value); }
-        remove { DetachHandler(ref ci, value); }
+        add { AttachHandler(ref getCustomerCreditPointsCompleted, value); }
+        remove { DetachHandler(ref getCustomerCreditPointsCompleted, value); }
     }
     
     public event GenerateServiceOrderCompletedEventHandler GenerateServiceOrderCompleted {
-        add { AttachHandler(ref cj, value); }
-        remove { DetachHandler(ref cj, value); }
+        add { AttachHandler(ref generateServiceOrderCompleted, value); }
+        remove { DetachHandler(ref generateServiceOrderCompleted, value); }
     }
     
     public event GenerateServiceOrder2CompletedEventHandler GenerateServiceOrder2Completed {
-        add { AttachHandler(ref ck, value); }
-        remove { DetachHandler(ref ck, value); }
+        add { AttachHandler(ref generateServiceOrder2Completed, value); }
+        remove { DetachHandler(ref generateServiceOrder2Completed, value); }
     }
     
     public event GetAllServiceOrderTypesCompletedEventHandler GetAllServiceOrderTypesCompleted {
-        add { AttachHandler(ref cl, value); }
-        remove { DetachHandler(ref cl, value); }
+        add { AttachHandler(ref getAllServiceOrderTypesCompleted, value); }
+        remove { DetachHandler(ref getAllServiceOrderTypesCompleted, value); }
     }
     
     public event GetAllDepartmentsCompletedEventHandler GetAllDepartmentsCompleted {
-        add { AttachHandler(ref cm, value); }
-        remove { DetachHandler(ref cm, value); }
+        add { AttachHandler(ref getAllDepartmentsCompleted, value); }
+        remove { DetachHandler(ref getAllDepartmentsCompleted, value); }
     }
     
     public event GetAllTransactionsCompletedEventHandler GetAllTransactionsCompleted {
-        add { AttachHandler(ref cn, value); }
-        remove { DetachHandler(ref cn, value); }
+        add { AttachHandler(ref getAllTransactionsCompleted, value); }
+        remove { DetachHandler(ref getAllTransactionsCompleted, value); }
     }
     
     public event GetAllExternalActionsCompletedEventHandler GetAllExternalActionsCompleted {
-        add { AttachHandler(ref co, value); }
-        remove { DetachHandler(ref co, value); }
+        add { AttachHandler(ref getAllExternalActionsCompleted, value); }
+        remove { DetachHandler(ref getAllExternalActionsCompleted, value); }
     }
     
     public event GenerateActionCompletedEventHandler GenerateActionCompleted {
-        add { AttachHandler(ref cp, value); }
-        remove { DetachHandler(ref cp, value); }
+        add { AttachHandler(ref generateActionCompleted, value); }
+        remove { DetachHandler(ref generateActionCompleted, value); }
     }
     
     public event ImportActionCompletedEventHandler ImportActionCompleted {
-        add { AttachHandler(ref cq, value); }
-        remove { DetachHandler(ref cq, value); }
+        add { AttachHandler(ref importActionCompleted, value); }
+        remove { DetachHandler(ref importActionCompleted, value); }
     }
     
     public event GetCustAcctNumByLegacyNumCompletedEventHandler GetCustAcctNumByLegacyNumCompleted {
-        add { AttachHandler(ref cr, value); }
-        remove { DetachHandler(ref cr, value); }
+        add { AttachHandler(ref getCustAcctNumByLegacyNumCompleted, value); }
+        remove { DetachHandler(ref getCustAcctNumByLegacyNumCompleted, value); }
     }
     
     public event GetEBillGraceDaysCompletedEventHandler GetEBillGraceDaysCompleted {
-        add { AttachHandler(ref cs, value); }
-        remove { DetachHandler(ref cs, value); }
+        add { AttachHandler(ref getEBillGraceDaysCompleted, value); }
+        remove { DetachHandler(ref getEBillGraceDaysCompleted, value); }
     }
     
     public event GetEBillAvailableDaysCompletedEventHandler GetEBillAvailableDaysCompleted {
-        add { AttachHandler(ref ct, value); }
-        remove { DetachHandler(ref ct, value); }
+        add { AttachHandler(ref getEBillAvailableDaysCompleted, value); }
+        remove { DetachHandler(ref getEBillAvailableDaysCompleted, value); }
     }
     
     public event AesEncryptCompletedEventHandler AesEncryptCompleted {
-        add { AttachHandler(ref cu, value); }
-        remove { DetachHandler(ref cu, value); }
+        add { AttachHandler(ref aesEncryptCompleted, value); }
+        remove { DetachHandler(ref aesEncryptCompleted, value); }
     }
     
     public event GetHolidayDatesCompletedEventHandler GetHolidayDatesCompleted {
-        add { AttachHandler(ref cv, value); }
-        remove { DetachHandler(ref cv, value); }
+        add { AttachHandler(ref getHolidayDatesCompleted, value); }
+        remove { DetachHandler(ref getHolidayDatesCompleted, value); }
     }
     
     public event GetDaysMovingNotAllowedCompletedEventHandler GetDaysMovingNotAllowedCompleted {
-        add { AttachHandler(ref cw, value); }
-        remove { DetachHandler(ref cw, value); }
+        add { AttachHandler(ref getDaysMovingNotAllowedCompleted, value); }
+        remove { DetachHandler(ref getDaysMovingNotAllowedCompleted, value); }
     }
     
     public event GetActiveAccountsByCustomerNumberCompletedEventHandler GetActiveAccountsByCustomerNumberCompleted {
-        add { AttachHandler(ref cx, value); }
-        remove { DetachHandler(ref cx, value); }
+        add { AttachHandler(ref getActiveAccountsByCustomerNumberCompleted, value); }
+        remove { DetachHandler(ref getActiveAccountsByCustomerNumberCompleted, value); }
     }
     
     public event GetAccountTypeCompletedEventHandler GetAccountTypeCompleted {
-        add { AttachHandler(ref cy, value); }
-        remove { DetachHandler(ref cy, value); }
+        add { AttachHandler(ref getAccountTypeCompleted, value); }
+        remove { DetachHandler(ref getAccountTypeCompleted, value); }
     }
     
     /// <summary>
