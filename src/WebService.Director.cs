@@ -594,52 +594,52 @@ namespace Advanced.WebService.Director
 
             DisposeCisWS(ws);
 
-            GetAccountDataHostedOutputParameters by = new GetAccountDataHostedOutputParameters();
+            GetAccountDataHostedOutputParameters accountData = new GetAccountDataHostedOutputParameters();
             switch (ret.ResponseCode)
             {
                 case IVRResponseCode_Successful:
-                    by.AccountAddress = ret.AccountAddress;
-                    by.AccountStatus = ret.AccountStatus;
-                    by.CustomerFirstName = ret.CustomerFirstName;
-                    by.CustomerLastName = ret.CustomerLastName;
-                    by.CustomerNumber = ret.CustomerNumber;
-                    by.CustomerPhoneNumber = ret.CustomerPhoneNumber;
-                    by.EnabledPaymentMethods = ret.EnabledPaymentMethods;
-                    by.IsAutoDraft = ret.IsAutoDraft;
-                    by.LastBillAmount = ret.LastBillAmount;
-                    by.LastBillDueDate = ret.LastBillDueDate;
-                    by.LastPaymentAmount = ret.LastPaymentAmount;
-                    by.LastPaymentDate = ret.LastPaymentDate;
-                    by.OverdueBalance = ret.OverdueBalance;
-                    by.PendingPaymentAmount = ret.PendingPaymentAmount;
-                    by.PhoneType = ret.PhoneType;
-                    by.TotalBalance = ret.TotalBalance;
-                    if (by.LastPaymentDate == new DateTime(1900, 1, 1))
+                    accountData.AccountAddress = ret.AccountAddress;
+                    accountData.AccountStatus = ret.AccountStatus;
+                    accountData.CustomerFirstName = ret.CustomerFirstName;
+                    accountData.CustomerLastName = ret.CustomerLastName;
+                    accountData.CustomerNumber = ret.CustomerNumber;
+                    accountData.CustomerPhoneNumber = ret.CustomerPhoneNumber;
+                    accountData.EnabledPaymentMethods = ret.EnabledPaymentMethods;
+                    accountData.IsAutoDraft = ret.IsAutoDraft;
+                    accountData.LastBillAmount = ret.LastBillAmount;
+                    accountData.LastBillDueDate = ret.LastBillDueDate;
+                    accountData.LastPaymentAmount = ret.LastPaymentAmount;
+                    accountData.LastPaymentDate = ret.LastPaymentDate;
+                    accountData.OverdueBalance = ret.OverdueBalance;
+                    accountData.PendingPaymentAmount = ret.PendingPaymentAmount;
+                    accountData.PhoneType = ret.PhoneType;
+                    accountData.TotalBalance = ret.TotalBalance;
+                    if (accountData.LastPaymentDate == new DateTime(1900, 1, 1))
                     {
-                        by.LastPaymentDate = null;
-                        by.LastPaymentAmount = null;
+                        accountData.LastPaymentDate = null;
+                        accountData.LastPaymentAmount = null;
                     }
 
-                    if (by.LastBillDueDate == new DateTime(1900, 1, 1))
+                    if (accountData.LastBillDueDate == new DateTime(1900, 1, 1))
                     {
-                        by.LastBillDueDate = null;
-                        by.LastBillAmount = null;
+                        accountData.LastBillDueDate = null;
+                        accountData.LastBillAmount = null;
                     }
                     break;
                 case -4:
                     return null;
                 case -3:
-                    by.AccountStatus = CISWS.AccountStatus.Inactive;
+                    accountData.AccountStatus = CISWS.AccountStatus.Inactive;
                     break;
                 default:
                     string msg;
                     msg = string.Format("Invalid return value: {0}", ret.ResponseCode);
                     Exception ex = new Exception(msg);
-                    ex.Data.Add("ResponseCode", (int)ret.ResponseCode);
+                    ex.Data.Add("ResponseCode", ret.ResponseCode);
                     throw ex;
             }
 
-            return by;
+            return accountData;
         }
         [WebMethod]
         public GetAccountDataHostedOutputParameters? GetAccount2(int PortalID, string Key, string Account, string Customer)
@@ -651,52 +651,52 @@ namespace Advanced.WebService.Director
 
             DisposeCisWS(ws);
 
-            GetAccountDataHostedOutputParameters by = new GetAccountDataHostedOutputParameters();
+            GetAccountDataHostedOutputParameters accountData = new GetAccountDataHostedOutputParameters();
             switch (ret.ResponseCode)
             {
                 case IVRResponseCode_Successful:
-                    by.AccountAddress = ret.AccountAddress;
-                    by.AccountStatus = ret.AccountStatus;
-                    by.CustomerFirstName = ret.CustomerFirstName;
-                    by.CustomerLastName = ret.CustomerLastName;
-                    by.CustomerNumber = ret.CustomerNumber;
-                    by.CustomerPhoneNumber = ret.CustomerPhoneNumber;
-                    by.EnabledPaymentMethods = ret.EnabledPaymentMethods;
-                    by.IsAutoDraft = ret.IsAutoDraft;
-                    by.LastBillAmount = ret.LastBillAmount;
-                    by.LastBillDueDate = ret.LastBillDueDate;
-                    by.LastPaymentAmount = ret.LastPaymentAmount;
-                    by.LastPaymentDate = ret.LastPaymentDate;
-                    by.OverdueBalance = ret.OverdueBalance;
-                    by.PendingPaymentAmount = ret.PendingPaymentAmount;
-                    by.PhoneType = ret.PhoneType;
-                    by.TotalBalance = ret.TotalBalance;
-                    if (by.LastPaymentDate == new DateTime(1900, 1, 1))
+                    accountData.AccountAddress = ret.AccountAddress;
+                    accountData.AccountStatus = ret.AccountStatus;
+                    accountData.CustomerFirstName = ret.CustomerFirstName;
+                    accountData.CustomerLastName = ret.CustomerLastName;
+                    accountData.CustomerNumber = ret.CustomerNumber;
+                    accountData.CustomerPhoneNumber = ret.CustomerPhoneNumber;
+                    accountData.EnabledPaymentMethods = ret.EnabledPaymentMethods;
+                    accountData.IsAutoDraft = ret.IsAutoDraft;
+                    accountData.LastBillAmount = ret.LastBillAmount;
+                    accountData.LastBillDueDate = ret.LastBillDueDate;
+                    accountData.LastPaymentAmount = ret.LastPaymentAmount;
+                    accountData.LastPaymentDate = ret.LastPaymentDate;
+                    accountData.OverdueBalance = ret.OverdueBalance;
+                    accountData.PendingPaymentAmount = ret.PendingPaymentAmount;
+                    accountData.PhoneType = ret.PhoneType;
+                    accountData.TotalBalance = ret.TotalBalance;
+                    if (accountData.LastPaymentDate == new DateTime(1900, 1, 1))
                     {
-                        by.LastPaymentDate = null;
-                        by.LastPaymentAmount = null;
+                        accountData.LastPaymentDate = null;
+                        accountData.LastPaymentAmount = null;
                     }
 
-                    if (by.LastBillDueDate == new DateTime(1900, 1, 1))
+                    if (accountData.LastBillDueDate == new DateTime(1900, 1, 1))
                     {
-                        by.LastBillDueDate = null;
-                        by.LastBillAmount = null;
+                        accountData.LastBillDueDate = null;
+                        accountData.LastBillAmount = null;
                     }
                     break;
                 case -4:
                     return null;
                 case -3:
-                    by.AccountStatus = CISWS.AccountStatus.Inactive;
+                    accountData.AccountStatus = CISWS.AccountStatus.Inactive;
                     break;
                 default:
                     string msg;
                     msg = string.Format("Invalid return value: {0}", ret.ResponseCode);
                     Exception ex = new Exception(msg);
-                    ex.Data.Add("ResponseCode", (int)ret.ResponseCode);
+                    ex.Data.Add("ResponseCode", ret.ResponseCode);
                     throw ex;
             }
 
-            return by;
+            return accountData;
         }
         [WebMethod]
         public string GetVersion()
@@ -721,7 +721,7 @@ namespace Advanced.WebService.Director
                     string msg;
                     msg = string.Format("Invalid return value: {0}", ret.ResponseCode);
                     Exception ex = new Exception(msg);
-                    ex.Data.Add("ResponseCode", (int)ret.ResponseCode);
+                    ex.Data.Add("ResponseCode", ret.ResponseCode);
                     throw ex;
             }
         }
@@ -842,7 +842,7 @@ namespace Advanced.WebService.Director
                     string msg;
                     msg = string.Format("Invalid return value: {0}", ret.ResponseCode);
                     Exception ex = new Exception(msg);
-                    ex.Data.Add("ResponseCode", (int)ret.ResponseCode);
+                    ex.Data.Add("ResponseCode", ret.ResponseCode);
                     throw ex;
             }
         }
@@ -1885,17 +1885,17 @@ namespace Advanced.WebService.Director
 
             if (Configuration.Manager.UseFis() == true && "03".Equals(ExternalSource.Trim()))
             {
-                CISWS.Pap001Data pap00 = wsCIS.GetPAP001DataRow(PortalID, Key, lcCustomer, lcAccount);
+                CISWS.Pap001Data pap001Data = wsCIS.GetPAP001DataRow(PortalID, Key, lcCustomer, lcAccount);
                 DisposeCisWS(wsCIS);
                 DisposePaymentGatewayWS(ws);
-                if (pap00.IsFilled == false)
+                if (pap001Data.IsFilled == false)
                 {
                     // If no PAP001 found, prevent credit card processing.
                     ret.WasApproved = false;
                     return ret;
                 }
                 return ProcessCheck(PortalID, Key, ThirdParty, TransactionID, Amount, FeeAmount, Name, Address, City, County, State, ZipCode,
-                                     pap00.email, pap00.phoneNumber, "", "", pap00.branchNum, pap00.bankAccountNum, Notes,
+                                     pap001Data.email, pap001Data.phoneNumber, "", "", pap001Data.branchNum, pap001Data.bankAccountNum, Notes,
                                      lcCustomer, lcAccount, TransCode, CardType, ExternalSource, BrowserInfo, InsertUTL045);
             }
 
