@@ -31,7 +31,7 @@ namespace Advanced.WebService.Director
                 string result = "";
                 try
                 {
-                    result = ConfigurationManager.AppSettings["PaymentGatewayWSUrl"].ToString();;
+                    result = ConfigurationManager.AppSettings["PaymentGatewayWSUrl"].ToString();
                 }
     			catch ( Exception )
                 {

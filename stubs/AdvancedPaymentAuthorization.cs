@@ -198,7 +198,7 @@ namespace Stubs
             return value.ToString("F2", CultureInfo.InvariantCulture);
         }
 
-        // Health (job 1)
+        // Health
 
         [WebMethod]
         public PaymentAuthorizationReturn ModeK(int portalID)
@@ -253,7 +253,7 @@ namespace Stubs
             }
         }
 
-        // Card payments (job 15)
+        // Card payments
 
         [WebMethod]
         public PaymentAuthorizationReturn GetPaymentCode(int PortalID, string Key, string CardType)
@@ -406,7 +406,7 @@ namespace Stubs
             }
         }
 
-        // Check payments (job 16)
+        // Check payments
 
         [WebMethod]
         public PaymentAuthorizationReturn ProcessCheck(int PortalID, string Key, string ThirdParty, int TransactionID, double Amount, double FeeAmount, string Name, string Address, string City, string County, string State, string ZipCode, string Email, string Phone, string AccountType, string CheckType, string RoutingNumber, string AccountNumber, string Notes, string lcCustomer, string lcAccount, string TransCode, string CardType, string ExternalSource, string BrowserInfo, bool InsertUTL045)
@@ -450,7 +450,7 @@ namespace Stubs
             }
         }
 
-        // Void, return, status (job 17)
+        // Void, return, status
 
         [WebMethod]
         public PaymentAuthorizationReturn ProcessTransactionVoid(int PortalID, string Key, string ThirdParty, DateTime ApprovalDate, double Amount, string TransactionID, string Token, string ExternalSource, string BrowserInfo, int PK_UTL045)
@@ -509,7 +509,7 @@ namespace Stubs
             }
         }
 
-        // Recurring payments (job 18)
+        // Recurring payments
 
         private static PaymentAuthorizationReturn SaveToken(DataRow token, string kind, string customer, string account, string name,
                                                             string cardType, string number, string expDate, string routingNumber, string accountType)

@@ -1,4 +1,4 @@
-// Tests of jobs 13, 19, 20 and 21: payment plans, payment parameters and postback, payment records, stored payment methods.
+// Tests of payment plans, payment parameters and postback, payment records, stored payment methods.
 using System;
 using System.Linq;
 using System.Xml;
