@@ -17,7 +17,7 @@ start() {
     nginx -c "$RUN/nginx.conf" -g 'daemon off;' &
     echo $! > "$RUN/nginx.pid.fg"
     for i in $(seq 1 60); do
-        curl -sf -o /dev/null "http://localhost:$PORT/Director.asmx" && return 0
+        curl -sf -o /dev/null "http://localhost:$PORT/Director.asmx?wsdl" && return 0
         sleep 1
     done
     echo "host did not start; see $RUN/mono.log" >&2
